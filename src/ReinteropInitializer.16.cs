@@ -591,7 +591,6 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(System.Threading.Tasks.Task.Run(
                     (System.Action)ObjectHandleUtility.GetObjectFromHandle(action)));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_dODsb2EbtCXW9Y67cYH1sgType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_dODsb2EbtCXW9Y67cYH1sgType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_dODsb2EbtCXW9Y67cYH1sg(
@@ -607,7 +606,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<ushort>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_ExoUtqZSMWnuKvejW2dcYwType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_ExoUtqZSMWnuKvejW2dcYwType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_ExoUtqZSMWnuKvejW2dcYw(
@@ -621,7 +619,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<uint>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_iVtd6RQjrruzXGL_Bo80bwType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_iVtd6RQjrruzXGL_Bo80bwType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_iVtd6RQjrruzXGL_Bo80bw(
@@ -635,7 +632,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<UnityEngine.Vector2>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_Lv3zldnuDkcZt7Gk__iYidgType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_Lv3zldnuDkcZt7Gk__iYidgType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_Lv3zldnuDkcZt7Gk__iYidg(
@@ -647,7 +643,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<int>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_QIjAavb5O6M1Tim2Rs2ohQType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_QIjAavb5O6M1Tim2Rs2ohQType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_QIjAavb5O6M1Tim2Rs2ohQ(
@@ -661,7 +656,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<byte>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private unsafe delegate void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_VYRTjxyHQQFS6luUIZqMHQType(System.IntPtr nativeArray);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_VYRTjxyHQQFS6luUIZqMHQType))]
         private static unsafe void* Unity_Collections_LowLevel_Unsafe_NativeArrayUnsafeUtility_CallGetUnsafeBufferPointerWithoutChecks_VYRTjxyHQQFS6luUIZqMHQ(
@@ -675,7 +669,6 @@ namespace Reinterop
                     (Unity.Collections.NativeArray<UnityEngine.Vector3>)ObjectHandleUtility.GetObjectFromHandle(
                         nativeArray));
         }
-        private delegate void Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_CallDispose_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_CallDispose_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static void Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_CallDispose_1B2M2Y8AsgTpgAmY7PhCfg(
@@ -692,7 +685,6 @@ namespace Reinterop
             // freed memory.
             ObjectHandleUtility.ResetHandleObject(thiz, thizValue);
         }
-        private delegate byte Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Equality_upxAhiBTuli9tU8WNSSzEgType(System.IntPtr left, System.IntPtr right);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Equality_upxAhiBTuli9tU8WNSSzEgType))]
         private static byte Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Equality_upxAhiBTuli9tU8WNSSzEg(
@@ -711,7 +703,6 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
-        private delegate byte Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Inequality_upxAhiBTuli9tU8WNSSzEgType(System.IntPtr left, System.IntPtr right);
 
         [MonoPInvokeCallback(typeof(Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Inequality_upxAhiBTuli9tU8WNSSzEgType))]
         private static byte Unity_Collections_NativeArrayRqQQxZ2S70YCyvxB41wP5Q_Callop_Inequality_upxAhiBTuli9tU8WNSSzEg(
