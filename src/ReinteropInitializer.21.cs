@@ -650,6 +650,40 @@ namespace Reinterop
         [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate System.IntPtr BelsadexForUnity_Array1H1UZCBm__Pf6NnqpE7xQ8NQ_Constructor_SizeType(int size);
         [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate System.IntPtr BelsadexForUnity_Array1H1UZCBm__Pf6NnqpE7xQ8NQ_Property_get_ItemType(System.IntPtr thiz, int index);
         [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void BelsadexForUnity_Array1H1UZCBm__Pf6NnqpE7xQ8NQ_SetItemType(System.IntPtr thiz, int index, System.IntPtr value);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr BelsadexForUnity_NativeCoroutine_Construct_cIsazMJakk__Bsh3eD72HgQType(IntPtr callback);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void BelsadexForUnity_NativeDownloadHandler_CallDispose_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr BelsadexForUnity_NativeDownloadHandler_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr BelsadexForUnity_NativeDownloadHandler_Property_get_NativeImplementationType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr BelsadexForUnity_TestGltfModel_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr BelsadexForUnity_TestGltfModel_Property_get_NativeImplementationType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr Reinterop_ObjectHandleUtility_CallCopyHandle_Lk0gUmdC13dRVZ_MAT71egType(IntPtr handle);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr Reinterop_ObjectHandleUtility_CallCreateHandle_vjOnn8y5DjvqKs3467vAJQType(IntPtr o);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void Reinterop_ObjectHandleUtility_CallFreeHandle_Lk0gUmdC13dRVZ_MAT71egType(IntPtr handle);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void System_Action_CallInvoke_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_Action_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_Action_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_Action_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_Action_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_Action_CombineDelegatesType(IntPtr thiz, IntPtr rhs);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_Action_CreateDelegateType(IntPtr callbackFunction);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_Action_RemoveDelegateType(IntPtr thiz, IntPtr rhs);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void System_ActionA2lFbwI_1jdffaYu1u_OZg_CallInvoke_GZtSECpzDV__dvLP8ujKEdAType(IntPtr thiz, IntPtr obj);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_ActionA2lFbwI_1jdffaYu1u_OZg_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_ActionA2lFbwI_1jdffaYu1u_OZg_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_ActionA2lFbwI_1jdffaYu1u_OZg_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate byte System_ActionA2lFbwI_1jdffaYu1u_OZg_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType(IntPtr d1, IntPtr d2);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_ActionA2lFbwI_1jdffaYu1u_OZg_CombineDelegatesType(IntPtr thiz, IntPtr rhs);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_ActionA2lFbwI_1jdffaYu1u_OZg_CreateDelegateType(IntPtr callbackFunction);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_ActionA2lFbwI_1jdffaYu1u_OZg_RemoveDelegateType(IntPtr thiz, IntPtr rhs);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate Int32 System_Array_Property_get_LengthType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_Array15eSlqDLksZG1Mz9C9wH0GQ_Constructor_SizeType(Int32 size);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr System_Array15eSlqDLksZG1Mz9C9wH0GQ_Property_get_ItemType(IntPtr thiz, Int32 index);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate Int32 System_Array15eSlqDLksZG1Mz9C9wH0GQ_Property_get_LengthType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate void System_Array15eSlqDLksZG1Mz9C9wH0GQ_SetItemType(IntPtr thiz, Int32 index, IntPtr value);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate IntPtr Unity_Mathematics_Array1uyFp4q03A9v80UkvEj11bA_Constructor_SizeType(Int32 size);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] unsafe delegate void Unity_Mathematics_Array1uyFp4q03A9v80UkvEj11bA_Property_get_ItemType(IntPtr thiz, Int32 index, Unity.Mathematics.float2* pReturnValue);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] delegate Int32 Unity_Mathematics_Array1uyFp4q03A9v80UkvEj11bA_Property_get_LengthType(IntPtr thiz);
+        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)] unsafe delegate void Unity_Mathematics_Array1uyFp4q03A9v80UkvEj11bA_SetItemType(IntPtr thiz, Int32 index, Unity.Mathematics.float2* value);
         /// <summary>
         /// Owns one native callback pointer and releases it exactly once through the matching
         /// native dispose entry point.

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using BelsadexForUnity;
 using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngine.Events;
 using Unity.Mathematics;
 using HideFlags = UnityEngine.HideFlags;
 using Object = UnityEngine.Object;
@@ -374,5 +372,123 @@ namespace Reinterop
         private delegate void BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_showCreditsOnScreenType(IntPtr thiz, byte value);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate void BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_subTileCacheBytesType(IntPtr thiz, long value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_minType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_noDataType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_offsetType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_scaleType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_sizeType(IntPtr thiz, long value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_statusType(IntPtr thiz, global::BelsadexForUnity.BelsadexPropertyTablePropertyStatus value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_valueTypeType(IntPtr thiz, global::BelsadexForUnity.BelsadexMetadataValueType* value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_CallAddToTileset_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_CallBroadcastBelsadexRasterOverlayLoadFailure_wzyCuVNVqUYPXthsoxKvywType(IntPtr details);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(IntPtr thiz, IntPtr routine);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRasterOverlay_Property_get_enabledType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_gameObjectType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexRasterOverlay_Property_get_hideFlagsType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_materialKeyType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate float BelsadexForUnity_BelsadexRasterOverlay_Property_get_maximumScreenSpaceErrorType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexRasterOverlay_Property_get_maximumSimultaneousTileLoadsType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexRasterOverlay_Property_get_maximumTextureSizeType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_nameType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRasterOverlay_Property_get_showCreditsOnScreenType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate long BelsadexForUnity_BelsadexRasterOverlay_Property_get_subTileCacheBytesType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_transformType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_enabledType(IntPtr thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_hideFlagsType(IntPtr thiz, global::UnityEngine.HideFlags value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_materialKeyType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_maximumScreenSpaceErrorType(IntPtr thiz, float value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_maximumSimultaneousTileLoadsType(IntPtr thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_maximumTextureSizeType(IntPtr thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_nameType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_showCreditsOnScreenType(IntPtr thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRasterOverlay_Property_set_subTileCacheBytesType(IntPtr thiz, long value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRasterOverlayLoadFailureDetails_Construct___R__AqUOiZnUHIgxRnspXXwType(IntPtr overlay, global::BelsadexForUnity.BelsadexRasterOverlayLoadType type, long httpStatusCode, IntPtr message);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexRuntimeSettings_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRuntimeSettings_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexRuntimeSettings_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexRuntimeSettings_Property_get_hideFlagsType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate ulong BelsadexForUnity_BelsadexRuntimeSettings_Property_get_maxItemsType();
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexRuntimeSettings_Property_get_nameType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexRuntimeSettings_Property_get_requestsPerCachePruneType();
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRuntimeSettings_Property_set_hideFlagsType(IntPtr thiz, global::UnityEngine.HideFlags value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexRuntimeSettings_Property_set_nameType(IntPtr thiz, IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate IntPtr BelsadexForUnity_BelsadexSimplePlanarEllipsoidCurve_CallFromEarthCenteredEarthFixedCoordinates_8SliXTlipQp5MqXkI7R20wType(global::Unity.Mathematics.double3* sourceEcef, global::Unity.Mathematics.double3* destinationEcef);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexSimplePlanarEllipsoidCurve_Property_get_NativeImplementationType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexTileExcluder_CallAddToTileset_SrfNoP9IJM__ZwyysR9yJTQType(IntPtr thiz, IntPtr tileset);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexTileExcluder_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexTileExcluder_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexTileExcluder_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexTileExcluder_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexTileExcluder_CallRemoveFromTileset_SrfNoP9IJM__ZwyysR9yJTQType(IntPtr thiz, IntPtr tileset);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexTileExcluder_CallShouldExclude_UETWPhv0ANQLUqKbOQlZcwType(IntPtr thiz, IntPtr tile);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexTileExcluder_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(IntPtr thiz, IntPtr routine);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexTileExcluder_Property_get_enabledType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexTileExcluder_Property_get_gameObjectType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexTileExcluder_Property_get_hideFlagsType(IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate IntPtr BelsadexForUnity_BelsadexTileExcluder_Property_get_nameType(IntPtr thiz);
     }
 }

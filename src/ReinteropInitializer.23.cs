@@ -459,5 +459,175 @@ internal partial class ReinteropInitializer
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate void BelsadexForUnity_BelsadexGeoreference_CallMoveOrigin_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Calladd_changed_lHaT5LN6vSYwmLLE2__7bOwType(global::System.IntPtr thiz, global::System.IntPtr value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Byte BelsadexForUnity_BelsadexGeoreference_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(global::System.IntPtr x, global::System.IntPtr y);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Byte BelsadexForUnity_BelsadexGeoreference_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(global::System.IntPtr x, global::System.IntPtr y);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Callremove_changed_lHaT5LN6vSYwmLLE2__7bOwType(global::System.IntPtr thiz, global::System.IntPtr value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.IntPtr BelsadexForUnity_BelsadexGeoreference_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(global::System.IntPtr thiz, global::System.IntPtr routine);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGeoreference_Property_get_ecefToLocalMatrixType(global::System.IntPtr thiz, global::Unity.Mathematics.double4x4* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefXType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefYType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefZType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Byte BelsadexForUnity_BelsadexGeoreference_Property_get_enabledType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.IntPtr BelsadexForUnity_BelsadexGeoreference_Property_get_gameObjectType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_heightType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexGeoreference_Property_get_hideFlagsType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_latitudeType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_longitudeType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.IntPtr BelsadexForUnity_BelsadexGeoreference_Property_get_nameType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.IntPtr BelsadexForUnity_BelsadexGeoreference_Property_get_NativeImplementationType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::BelsadexForUnity.BelsadexGeoreferenceOriginAuthority BelsadexForUnity_BelsadexGeoreference_Property_get_originAuthorityType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_scaleType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::System.IntPtr BelsadexForUnity_BelsadexGeoreference_Property_get_transformType(global::System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_ecefXType(global::System.IntPtr thiz, global::System.Double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_ecefYType(global::System.IntPtr thiz, global::System.Double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_ecefZType(global::System.IntPtr thiz, global::System.Double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_enabledType(global::System.IntPtr thiz, global::System.Byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_heightType(global::System.IntPtr thiz, global::System.Double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_hideFlagsType(global::System.IntPtr thiz, global::UnityEngine.HideFlags value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_latitudeType(global::System.IntPtr thiz, global::System.Double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_longitudeType(System.IntPtr thiz, double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_nameType(System.IntPtr thiz, System.IntPtr value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_originAuthorityType(System.IntPtr thiz, global::BelsadexForUnity.BelsadexGeoreferenceOriginAuthority value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGeoreference_Property_set_scaleType(System.IntPtr thiz, double value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate int BelsadexForUnity_BelsadexGlobeAnchor_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(System.IntPtr x, System.IntPtr y);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(System.IntPtr x, System.IntPtr y);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(System.IntPtr thiz, System.IntPtr routine);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_CallUpdateGeoreferenceIfNecessary_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Field_get__georeferenceType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalPositionType(System.IntPtr thiz, global::UnityEngine.Vector3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalRotationType(System.IntPtr thiz, global::UnityEngine.Quaternion* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalsAreValidType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalScaleType(System.IntPtr thiz, global::UnityEngine.Vector3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__localToGlobeFixedMatrixType(System.IntPtr thiz, global::Unity.Mathematics.double4x4* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Field_get__localToGlobeFixedMatrixIsValidType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__georeferenceType(System.IntPtr thiz, System.IntPtr value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__lastLocalPositionType(System.IntPtr thiz, global::UnityEngine.Vector3* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__lastLocalRotationType(System.IntPtr thiz, global::UnityEngine.Quaternion* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__lastLocalsAreValidType(System.IntPtr thiz, byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__lastLocalScaleType(System.IntPtr thiz, global::UnityEngine.Vector3* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__localToGlobeFixedMatrixType(System.IntPtr thiz, global::Unity.Mathematics.double4x4* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Field_set__localToGlobeFixedMatrixIsValidType(System.IntPtr thiz, byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Property_get_adjustOrientationForGlobeWhenMovingType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Property_get_detectTransformChangesType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate byte BelsadexForUnity_BelsadexGlobeAnchor_Property_get_enabledType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_gameObjectType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexGlobeAnchor_Property_get_hideFlagsType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_localToGlobeFixedMatrixType(System.IntPtr thiz, global::Unity.Mathematics.double4x4* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_longitudeLatitudeHeightType(System.IntPtr thiz, global::Unity.Mathematics.double3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_nameType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_positionGlobeFixedType(System.IntPtr thiz, global::Unity.Mathematics.double3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_transformType(System.IntPtr thiz);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_adjustOrientationForGlobeWhenMovingType(System.IntPtr thiz, byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_detectTransformChangesType(System.IntPtr thiz, byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_enabledType(System.IntPtr thiz, byte value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_hideFlagsType(System.IntPtr thiz, global::UnityEngine.HideFlags value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_localToGlobeFixedMatrixType(System.IntPtr thiz, global::Unity.Mathematics.double4x4* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_longitudeLatitudeHeightType(System.IntPtr thiz, global::Unity.Mathematics.double3* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_nameType(System.IntPtr thiz, System.IntPtr value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_positionGlobeFixedType(System.IntPtr thiz, global::Unity.Mathematics.double3* value);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat2x2_Construct_FoRlw9gqeGSV1ZBPJBNk9gType(global::BelsadexForUnity.BelsadexIntVec2* v0, global::BelsadexForUnity.BelsadexIntVec2* v1, global::BelsadexForUnity.BelsadexIntMat2x2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat2x2_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntMat2x2* thiz, int index, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat3x3_Construct_tv5P8Gb7SQuNjwU2Vh0zRwType(global::BelsadexForUnity.BelsadexIntVec3* v0, global::BelsadexForUnity.BelsadexIntVec3* v1, global::BelsadexForUnity.BelsadexIntVec3* v2, global::BelsadexForUnity.BelsadexIntMat3x3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat3x3_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntMat3x3* thiz, int index, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat4x4_Construct_1oaleqFQUQx5j2RbOSvw3wType(global::BelsadexForUnity.BelsadexIntVec4* v0, global::BelsadexForUnity.BelsadexIntVec4* v1, global::BelsadexForUnity.BelsadexIntVec4* v2, global::BelsadexForUnity.BelsadexIntVec4* v3, global::BelsadexForUnity.BelsadexIntMat4x4* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntMat4x4_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntMat4x4* thiz, int index, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec2_Construct_CSSfw_WOk6__K5__v8pO4eLwType(int x, int y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec2_Construct_dZv0kAenH9__iFQ8xBVdqfQType(short x, short y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec2_Construct_iC__gCkOnQfbe6NMbdvLiGgType(sbyte x, sbyte y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec2_Construct_tS0EQwQ6_Z2EVvmR2x05HgType(long x, long y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate long BelsadexForUnity_BelsadexIntVec2_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntVec2* thiz, int index);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec3_Construct_2lzDmp63Mfw__oFMy0HdgWwType(int x, int y, int z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec3_Construct_8bShh4o97BtgzpoxMAXY5gType(long x, long y, long z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec3_Construct_cAgWTHR8SgDZQ7UniQULbgType(short x, short y, short z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate void BelsadexForUnity_BelsadexIntVec3_Construct_luE9S3oIPaPU1lLegMPAPAType(sbyte x, sbyte y, sbyte z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private unsafe delegate long BelsadexForUnity_BelsadexIntVec3_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntVec3* thiz, int index);
 }
 }

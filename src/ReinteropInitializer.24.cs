@@ -430,5 +430,145 @@ namespace Reinterop
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_FD9BTdwh6Rq_Uqnx3WcYzwType(IntPtr thiz, long input);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_set_subTileCacheBytesType(System.IntPtr thiz, System.Int64 value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.Int32 BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(System.IntPtr x, System.IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(System.IntPtr x, System.IntPtr y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(System.IntPtr thiz, System.IntPtr routine);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_enabledType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_featureIdSetsType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_gameObjectType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate UnityEngine.HideFlags BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_hideFlagsType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_nameType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_transformType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPrimitiveFeatures_Property_set_enabledType(System.IntPtr thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPrimitiveFeatures_Property_set_featureIdSetsType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPrimitiveFeatures_Property_set_hideFlagsType(System.IntPtr thiz, UnityEngine.HideFlags value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPrimitiveFeatures_Property_set_nameType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyArray_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexPropertyArray_Property_get_elementValueTypeType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyArray_Property_get_valuesType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexPropertyArray_Property_set_elementValueTypeType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyArray_Property_set_valuesType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTable_CallDisposeProperties_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.Int64 BelsadexForUnity_BelsadexPropertyTable_Property_get_countType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Property_get_nameType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Property_get_propertiesType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate BelsadexForUnity.BelsadexPropertyTableStatus BelsadexForUnity_BelsadexPropertyTable_Property_get_statusType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTable_Property_set_countType(System.IntPtr thiz, System.Int64 value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTable_Property_set_nameType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTable_Property_set_propertiesType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTable_Property_set_statusType(System.IntPtr thiz, BelsadexForUnity.BelsadexPropertyTableStatus value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.Int64 BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_arraySizeType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_defaultValueType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_isNormalizedType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_maxType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_minType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_NativeImplementationType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_noDataType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_offsetType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_scaleType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate System.Int64 BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_sizeType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate BelsadexForUnity.BelsadexPropertyTablePropertyStatus BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_statusType(System.IntPtr thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_valueTypeType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_arraySizeType(System.IntPtr thiz, System.Int64 value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_defaultValueType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_isNormalizedType(System.IntPtr thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_maxType(System.IntPtr thiz, System.IntPtr value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexIntVec4_Construct__tGDX2UJ5ZtAXl4__zRN6RgType(sbyte x, sbyte y, sbyte z, sbyte w, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexIntVec4_Construct_ima1GH0lko9R2DnR_aRPywType(int x, int y, int z, int w, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexIntVec4_Construct_KoW6Dv__2RVyEhBpX4dwRwwType(long x, long y, long z, long w, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate void BelsadexForUnity_BelsadexIntVec4_Construct_yhJRKUizUTWOe_SY6NdeKQType(short x, short y, short z, short w, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private unsafe delegate long BelsadexForUnity_BelsadexIntVec4_Property_get_ItemType(global::BelsadexForUnity.BelsadexIntVec4* thiz, int index);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexIonRasterOverlay_CallAddToTileset_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_CallAddToTilesetLater_SrfNoP9IJM__ZwyysR9yJTQType(nint thiz, nint tileset);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int BelsadexForUnity_BelsadexIonRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(nint x, nint y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(nint x, nint y);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexIonRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(nint thiz, nint routine);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate byte BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_enabledType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObjectType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_hideFlagsType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAccessTokenType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate long BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAssetIDType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionServerType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_materialKeyType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate float BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumScreenSpaceErrorType(nint thiz);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_NativeImplementationType(nint thiz);
     }
 }

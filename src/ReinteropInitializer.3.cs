@@ -4,7 +4,6 @@ using System.Runtime.ExceptionServices;
 using AOT;
 using UnityEngine;
 using System.Collections;
-using UnityEngine.Events;
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 

@@ -7,7 +7,6 @@ using AOT;
 using BelsadexForUnity;
 using Reinterop;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace Reinterop {
     internal partial class ReinteropInitializer {

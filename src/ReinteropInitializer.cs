@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Reinterop;
 using UnityEngine;
 using Unity.Mathematics;
-using UnityEngine.Events;
-using UnityEngine.InputSystem;
 using BelsadexForUnity;
 #pragma warning disable CS0169
 #pragma warning disable CS0649

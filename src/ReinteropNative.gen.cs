@@ -8,50 +8,7 @@ namespace Reinterop
 {
     internal partial class ReinteropInitializer
     {
-        /// <summary>
-        /// The UintVec2 constructors come in ushort, uint, byte and ulong overloads, and the name
-        /// suffixes are the only thing that tells them apart. Native code matches each entry by
-        /// that suffix, so renaming or reordering a suffix breaks the pairing even when the
-        /// signature stays the same. The result is written through pReturnValue rather than
-        /// returned by value. That pointer must address writable storage for one BelsadexUintVec2
-        /// and stay valid until the call returns.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWwType(ushort x, ushort y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPwType(uint x, uint y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5OwType(byte x, byte y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_nrWljXjq__N5wiftR3c_JGgType(ulong x, ulong y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
-        /// <summary>
-        /// Every width is read back through one getter returning ulong, so ushort, uint and byte
-        /// components widen without loss. A caller that narrows the result to a smaller type must
-        /// do its own range check. For a UintVec2 built from two byte values of 200, either index
-        /// reads back as 200UL. The index selects a component, and only 0 and 1 name one for this
-        /// type.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate ulong BelsadexForUnity_BelsadexUintVec2_Property_get_ItemType(BelsadexForUnity.BelsadexUintVec2* thiz, int index);
 
-        /// <summary>
-        /// The Vec3 constructors have the same four widths as Vec2, told apart only by suffix. The
-        /// result goes to pReturnValue.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlgType(ushort x, ushort y, ushort z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4QType(uint x, uint y, uint z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6wType(byte x, byte y, byte z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2IwType(ulong x, ulong y, ulong z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
-        /// <summary>
-        /// This returns a component of a BelsadexUintVec3 widened to ulong. Valid indices are 0 to
-        /// 2.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate ulong BelsadexForUnity_BelsadexUintVec3_Property_get_ItemType(BelsadexForUnity.BelsadexUintVec3* thiz, int index);
 
         /// <summary>
         /// The Vec4 constructors have the same four widths, told apart only by suffix. The result
@@ -59,8 +16,6 @@ namespace Reinterop
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec4_Construct_yp__VrxlOcxUXq2RwGv8mXwType(ushort x, ushort y, ushort z, ushort w, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cwType(uint x, uint y, uint z, uint w, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec4_Construct_V8zlQY__7MR4_A1Ek6HBQqgType(byte x, byte y, byte z, byte w, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -72,46 +27,8 @@ namespace Reinterop
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate ulong BelsadexForUnity_BelsadexUintVec4_Property_get_ItemType(BelsadexForUnity.BelsadexUintVec4* thiz, int index);
 
-        /// <summary>
-        /// The two source vectors are passed by pointer, and both must point to initialised
-        /// BelsadexUintVec2 values for the whole call. v0 becomes index 0 and v1 becomes index 1,
-        /// so swapping the arguments transposes which vector the item getter returns.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat2x2_Construct__GL6rL0hCqqkoxAtnbIobQType(BelsadexForUnity.BelsadexUintVec2* v0, BelsadexForUnity.BelsadexUintVec2* v1, BelsadexForUnity.BelsadexUintMat2x2* pReturnValue);
-        /// <summary>
-        /// Unlike the vector getters, the matrix getter returns a whole column or row vector
-        /// through pReturnValue instead of a scalar. The out pointer must address one
-        /// BelsadexUintVec2, and only indices 0 and 1 name a vector of a 2x2 matrix.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat2x2_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat2x2* thiz, int index, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
 
-        /// <summary>
-        /// The rule is the same as for 2x2: three BelsadexUintVec3 pointers in index order, with
-        /// the result written through the final pointer.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat3x3_Construct_Y4SfatHSU__2N_SCzuuF_FgType(BelsadexForUnity.BelsadexUintVec3* v0, BelsadexForUnity.BelsadexUintVec3* v1, BelsadexForUnity.BelsadexUintVec3* v2, BelsadexForUnity.BelsadexUintMat3x3* pReturnValue);
-        /// <summary>
-        /// Valid indices are 0 to 2. The selected BelsadexUintVec3 is copied into the storage at
-        /// pReturnValue.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat3x3_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat3x3* thiz, int index, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
 
-        /// <summary>
-        /// This takes four BelsadexUintVec4 pointers in index order, v0 through v3, and writes the
-        /// result through pReturnValue.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat4x4_Construct_UoXJ1ZrrVKjTtIO7sqwAHQType(BelsadexForUnity.BelsadexUintVec4* v0, BelsadexForUnity.BelsadexUintVec4* v1, BelsadexForUnity.BelsadexUintVec4* v2, BelsadexForUnity.BelsadexUintVec4* v3, BelsadexForUnity.BelsadexUintMat4x4* pReturnValue);
-        /// <summary>
-        /// Valid indices are 0 to 3. The selected BelsadexUintVec4 is copied into the storage at
-        /// pReturnValue.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private unsafe delegate void BelsadexForUnity_BelsadexUintMat4x4_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat4x4* thiz, int index, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
 
         /// <summary>
         /// Overlay members take the managed object as an opaque IntPtr handle rather than a typed
@@ -342,115 +259,152 @@ namespace Reinterop
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate IntPtr BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_gameObjectType(IntPtr thiz);
 
-        /// <summary>
-        /// The TileMapService entries follow the same conventions as the other two overlay kinds.
-        /// They add url in place of baseUrl, and a specifyZoomLevels flag.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(IntPtr thiz, IntPtr routine);
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
-
+        private delegate global::UnityEngine.HideFlags BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_hideFlagsType(global::System.IntPtr thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
-
+        private delegate global::System.IntPtr BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_layerType(global::System.IntPtr thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_NativeImplementationType(IntPtr thiz);
-
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_materialKeyType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_enabledType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumLevelType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabledType(IntPtr thiz, Byte value);
-
+        private delegate float BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumScreenSpaceErrorType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_gameObjectType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumSimultaneousTileLoadsType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate HideFlags BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_hideFlagsType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumTextureSizeType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlagsType(IntPtr thiz, HideFlags value);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_minimumLevelType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_materialKeyType(IntPtr thiz);
-
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_nameType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_materialKeyType(IntPtr thiz, IntPtr value);
-
+        private delegate global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlayProjection BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_projectionType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Int32 BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumLevelType(IntPtr thiz);
-
+        private delegate double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleEastType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumLevelType(IntPtr thiz, Int32 value);
-
+        private delegate double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleNorthType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Single BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumScreenSpaceErrorType(IntPtr thiz);
-
+        private delegate double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleSouthType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumScreenSpaceErrorType(IntPtr thiz, Single value);
-
+        private delegate double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleWestType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Int32 BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumSimultaneousTileLoadsType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesXType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumSimultaneousTileLoadsType(IntPtr thiz, Int32 value);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesYType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Int32 BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumTextureSizeType(IntPtr thiz);
-
+        private delegate byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_showCreditsOnScreenType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumTextureSizeType(IntPtr thiz, Int32 value);
-
+        private delegate byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTileMatrixSetLabelsType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Int32 BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_minimumLevelType(IntPtr thiz);
-
+        private delegate byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTilingSchemeType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_minimumLevelType(IntPtr thiz, Int32 value);
-
+        private delegate byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyZoomLevelsType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_nameType(IntPtr thiz);
-
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_styleType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_nameType(IntPtr thiz, IntPtr value);
-
+        private delegate long BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_subTileCacheBytesType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_showCreditsOnScreenType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileHeightType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_showCreditsOnScreenType(IntPtr thiz, Byte value);
-
-        /// <summary>
-        /// specifyZoomLevels is a Byte boolean where zero means false. The minimum and maximum
-        /// level entries remain callable whatever this flag holds.
-        /// </summary>
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetIDType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_specifyZoomLevelsType(IntPtr thiz);
-
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetLabelPrefixType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_specifyZoomLevelsType(IntPtr thiz, Byte value);
-
-        /// <summary>
-        /// This is the same Int64 byte budget as for the WebMapService overlay, chosen for the same
-        /// overflow reason.
-        /// </summary>
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetLabelsType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate Int64 BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_subTileCacheBytesType(IntPtr thiz);
-
+        private delegate int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileWidthType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_subTileCacheBytesType(IntPtr thiz, Int64 value);
-
+        private delegate nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_transformType(nint thiz);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transformType(IntPtr thiz);
-
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_formatType(nint thiz, nint value);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate IntPtr BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_urlType(IntPtr thiz);
-
-        /// <summary>
-        /// The URL value is a string handle, and the null handle stands for a null string.
-        /// </summary>
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_hideFlagsType(nint thiz, global::UnityEngine.HideFlags value);
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        private delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_urlType(IntPtr thiz, IntPtr value);
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_layerType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_materialKeyType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumLevelType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumScreenSpaceErrorType(nint thiz, float value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumSimultaneousTileLoadsType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumTextureSizeType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_minimumLevelType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_nameType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_projectionType(nint thiz, global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlayProjection value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleEastType(nint thiz, double value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleNorthType(nint thiz, double value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleSouthType(nint thiz, double value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleWestType(nint thiz, double value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesXType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesYType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_showCreditsOnScreenType(nint thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_specifyTileMatrixSetLabelsType(nint thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_specifyTilingSchemeType(nint thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_specifyZoomLevelsType(nint thiz, byte value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_styleType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_subTileCacheBytesType(nint thiz, long value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileHeightType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileMatrixSetIDType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileMatrixSetLabelPrefixType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileMatrixSetLabelsType(nint thiz, nint value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileWidthType(nint thiz, int value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_Helpers_CallToString__8pn__Nas4aiRxhf1NkpeKgType(global::UnityEngine.RuntimePlatform value);
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate nint BelsadexForUnity_NativeCoroutine_CallGetEnumerator_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
     }
 }
