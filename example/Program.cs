@@ -3,7 +3,7 @@ using BelsadexForUnity;
 using UnityEngine;
 
 // Does Unity's part and no more: makes a GameObject with a tileset and a debug colorize overlay,
-// whose constructor starts the plug-in, then asks the overlay to add itself to the tileset and
+// whose constructors start the plug-in, then asks the overlay to add itself to the tileset and
 // to remove itself, and disposes it. The native runtime stand-in prints what it was asked.
 GameObject gameObject = new GameObject("Tileset");
 Belsadex3DTileset tileset = gameObject.AddComponent<Belsadex3DTileset>();

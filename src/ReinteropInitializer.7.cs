@@ -277,7 +277,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue___WBWu0KVcnlBoRHTz18iQgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue___WBWu0KVcnlBoRHTz18iQg(IntPtr thiz, double2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The float3x3 is read through the pointer and passed by value, so later changes to the
@@ -286,7 +286,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue__dwRw4SrC5dQwg9WXOVCWAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue__dwRw4SrC5dQwg9WXOVCWA(IntPtr thiz, float3x3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float3x3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The pointed-to struct must match the managed layout of BelsadexIntVec3, since it is read
@@ -295,12 +295,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_0MPHAdrwN6Tw6ckL78VuSwType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_0MPHAdrwN6Tw6ckL78VuSw(IntPtr thiz, BelsadexForUnity.BelsadexIntVec3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntVec3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_1dZuiOwXjOp7XXu7VmYFKgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_1dZuiOwXjOp7XXu7VmYFKg(IntPtr thiz, double3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The pointed-to struct must match the managed layout of BelsadexIntVec2, since it is read
@@ -309,7 +309,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_1WBg__LUjCHSaTnVxWpW9hgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_1WBg__LUjCHSaTnVxWpW9hg(IntPtr thiz, BelsadexForUnity.BelsadexIntVec2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntVec2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// Scalars such as this double are passed by value rather than by pointer.
@@ -322,7 +322,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_3NklrXK7mSsrFiAUMUIpHwType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_3NklrXK7mSsrFiAUMUIpHw(IntPtr thiz, double3x3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double3x3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The pointed-to struct must match the managed layout of BelsadexUintVec2, since it is read
@@ -331,12 +331,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_6IVxYw6_3__T__eM__j5WVcGAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_6IVxYw6_3__T__eM__j5WVcGA(IntPtr thiz, BelsadexForUnity.BelsadexUintVec2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintVec2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_9Xqzdq684P0z1H__FquaaBAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_9Xqzdq684P0z1H__FquaaBA(IntPtr thiz, float3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// Unlike the setter for bool, this one stores the byte as a Byte value, so the two
@@ -354,12 +354,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_AZB45d2Wd0Dhi64vRZNcpQType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_AZB45d2Wd0Dhi64vRZNcpQ(IntPtr thiz, BelsadexForUnity.BelsadexUintVec3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintVec3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_cbZNG6837P_AD_Fyz7orDgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_cbZNG6837P_AD_Fyz7orDg(IntPtr thiz, double4x4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double4x4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The pointed-to struct must match the managed layout of BelsadexUintVec4, since it is read
@@ -368,7 +368,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_CxH9s__3LeVVRneWxCIMJeQType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_CxH9s__3LeVVRneWxCIMJeQ(IntPtr thiz, BelsadexForUnity.BelsadexUintVec4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintVec4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_dwf4e0_X4__X16sg27oT_HAType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_dwf4e0_X4__X16sg27oT_HA(IntPtr thiz, System.UInt32 input)
@@ -402,7 +402,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_jpn00ft20c7Tvsbl6__LFPgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_jpn00ft20c7Tvsbl6__LFPg(IntPtr thiz, BelsadexForUnity.BelsadexUintMat2x2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintMat2x2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The native side passes a bool as one byte, so any nonzero byte becomes true and only
@@ -420,17 +420,17 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_KdIbPno6dUQIzkDlllX7cQType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_KdIbPno6dUQIzkDlllX7cQ(IntPtr thiz, BelsadexForUnity.BelsadexIntMat2x2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntMat2x2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_LfJM7X33EQGf4jiLbGxqWwType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_LfJM7X33EQGf4jiLbGxqWw(IntPtr thiz, BelsadexForUnity.BelsadexIntMat3x3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntMat3x3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_lWaGb__IpQLOSjzXG2ChwiQType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_lWaGb__IpQLOSjzXG2ChwiQ(IntPtr thiz, double4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The input handle must refer to a string object, since the cast to string throws for any
@@ -448,12 +448,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_OHiI21kQ_keDg54_OLHJFAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_OHiI21kQ_keDg54_OLHJFA(IntPtr thiz, BelsadexForUnity.BelsadexUintMat4x4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintMat4x4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_p6Nq4_g8K2hv1dGlLZFq4AType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_p6Nq4_g8K2hv1dGlLZFq4A(IntPtr thiz, float2x2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float2x2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_qWiVKY8F7ND55zOj2iwazgType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_qWiVKY8F7ND55zOj2iwazg(IntPtr thiz, System.UInt64 input)
@@ -463,12 +463,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_rf6L9ndiTJQiNeSLGMcN3gType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_rf6L9ndiTJQiNeSLGMcN3g(IntPtr thiz, float2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_SJOlUbxBoNfhxbRZHSyjCAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_SJOlUbxBoNfhxbRZHSyjCA(IntPtr thiz, BelsadexForUnity.BelsadexIntVec4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntVec4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t__W_mBs2JX7Isb90n6lv8AType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t__W_mBs2JX7Isb90n6lv8A(IntPtr thiz, float input)
@@ -478,7 +478,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t4X__QJT6bJG22Rlb0EUSGgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t4X__QJT6bJG22Rlb0EUSGg(IntPtr thiz, double2x2* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double2x2)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The signed 4x4 matrix is copied out of native memory; its layout must match
@@ -487,12 +487,12 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_tgJ__I0QxIjujzxx4laL3bAType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_tgJ__I0QxIjujzxx4laL3bA(IntPtr thiz, BelsadexForUnity.BelsadexIntMat4x4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexIntMat4x4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_VPZKsFl98vDFige9cNHc9gType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_VPZKsFl98vDFige9cNHc9g(IntPtr thiz, float4* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float4)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// The unsigned 3x3 matrix is copied out of native memory; its layout must match
@@ -501,7 +501,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_WfkO9L_m4izzalpvtro06AType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_WfkO9L_m4izzalpvtro06A(IntPtr thiz, BelsadexForUnity.BelsadexUintMat3x3* input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((BelsadexForUnity.BelsadexUintMat3x3)*input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(*input);
         }
         /// <summary>
         /// Arrays cross as a handle to a managed BelsadexPropertyArray, so the handle must refer to

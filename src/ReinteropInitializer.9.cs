@@ -313,7 +313,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyArray_Property_set_elementValueTypeType))]
 		private static unsafe void BelsadexForUnity_BelsadexPropertyArray_Property_set_elementValueType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* value)
 		{
-			((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).elementValueType = (BelsadexForUnity.BelsadexMetadataValueType)*value;
+			((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).elementValueType = *value;
 		}
 
 		/// <summary>

@@ -10,6 +10,23 @@ namespace UnityEngine
             get { return gameObject?.transform; }
         }
 
+        /// <summary>As in the engine, a component's name is its GameObject's name.</summary>
+        public override string name
+        {
+            get { return gameObject is null ? base.name : gameObject.name; }
+            set
+            {
+                if (gameObject is null)
+                {
+                    base.name = value;
+                }
+                else
+                {
+                    gameObject.name = value;
+                }
+            }
+        }
+
         public T GetComponent<T>()
         {
             return gameObject == null ? default : gameObject.GetComponent<T>();

@@ -44,6 +44,15 @@ namespace Unity.Collections
             }
         }
 
+        /// <summary>
+        /// A view over memory that something else owns, such as a mesh data buffer.
+        /// </summary>
+        internal NativeArray(void* buffer, int length)
+        {
+            m_Buffer = buffer;
+            m_Length = length;
+        }
+
         public int Length
         {
             get { return m_Length; }

@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine: UnityEngine.Object, the base of everything the engine owns.
+using System;
 using System.Threading;
 
 namespace UnityEngine
@@ -9,7 +10,8 @@ namespace UnityEngine
         private readonly int _instanceID = Interlocked.Increment(ref _lastInstanceID);
         private bool _destroyed;
 
-        public string name { get; set; } = "";
+        /// <summary>The object's name; a component's name is its GameObject's (see Component).</summary>
+        public virtual string name { get; set; } = "";
 
         public HideFlags hideFlags { get; set; }
 
@@ -30,6 +32,30 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj)
         {
             Destroy(obj);
+        }
+
+        /// <summary>
+        /// As <see cref="DestroyImmediate(Object)"/>: the stand-in keeps no assets apart, so the
+        /// flag that lets assets be destroyed changes nothing.
+        /// </summary>
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        {
+            Destroy(obj);
+        }
+
+        /// <summary>
+        /// An independent copy of <paramref name="original"/>, named as the engine names it
+        /// ("name(Clone)"): a GameObject with copies of its components and children, or a Material.
+        /// </summary>
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)original.Clone();
+        }
+
+        /// <summary>The copy that Instantiate returns; the types the stand-in can copy override it.</summary>
+        internal virtual Object Clone()
+        {
+            throw new NotSupportedException("The stand-in instantiates only GameObjects and Materials, not " + GetType().FullName + ".");
         }
 
         /// <summary>Runs when the object is destroyed; a GameObject destroys its components too.</summary>

@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine: a two-component float vector, in the engine's field layout.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x, y;
+
+        public Vector2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+}
