@@ -262,8 +262,8 @@ namespace Reinterop
             System.IntPtr d1,
             System.IntPtr d2)
         {
-            // These operators compare invocation lists, so two separately created delegates with
-            // the same target and method compare equal.
+            // Both sides are typed MulticastDelegate, for which C# compares references: only the
+            // same instance gives 1. The Delegate overload below compares invocation lists.
             return
                 (
                     (System.MulticastDelegate)ObjectHandleUtility.GetObjectFromHandle(d1) ==

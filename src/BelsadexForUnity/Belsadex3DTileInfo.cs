@@ -2,8 +2,8 @@ namespace BelsadexForUnity
 {
     /// <summary>
     /// What the native runtime tells a <see cref="BelsadexPointCloudRenderer"/> about its tile. The
-    /// native runtime copies it whole through a pointer, so its layout must match the native one
-    /// field for field; no callback reads a field of it yet.
+    /// runtime hands it by pointer and the renderer keeps a copy; no callback reads a field of it,
+    /// so it has none.
     /// </summary>
     public struct Belsadex3DTileInfo
     {

@@ -42,16 +42,9 @@ namespace BelsadexForUnity
         private int _numLoadingImages;
 
         /// <summary>
-        /// Listens for a change of the credits.
+        /// Raised by <see cref="BroadcastCreditsUpdate"/> with the on-screen and popup credits.
         /// </summary>
-        /// <param name="onScreenCredits">The credits shown on screen.</param>
-        /// <param name="popupCredits">The credits shown in the popup.</param>
-        public delegate void CreditsUpdateDelegate(List<BelsadexCredit> onScreenCredits, List<BelsadexCredit> popupCredits);
-
-        /// <summary>
-        /// Raised by <see cref="BroadcastCreditsUpdate"/> with the current credits.
-        /// </summary>
-        public event CreditsUpdateDelegate OnCreditsUpdate;
+        public event Action<List<BelsadexCredit>, List<BelsadexCredit>> OnCreditsUpdate;
 
         /// <summary>
         /// The credits shown on screen.

@@ -21,7 +21,6 @@ namespace BelsadexForUnity
                 if (_defaultServer == null)
                 {
                     _defaultServer = CreateInstance<BelsadexIonServer>();
-                    _defaultServer.name = "DefaultIonServer";
                 }
 
                 return _defaultServer;

@@ -3,12 +3,11 @@ namespace UnityEngine
 {
     public class Material : Object
     {
-        /// <summary>An independent copy named "name(Clone)", with the original's hide flags.</summary>
+        /// <summary>An independent copy named "name(Clone)".</summary>
         internal override Object Clone()
         {
             Material copy = new Material();
             copy.name = name + "(Clone)";
-            copy.hideFlags = hideFlags;
             return copy;
         }
     }

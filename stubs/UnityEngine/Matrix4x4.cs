@@ -20,16 +20,6 @@ namespace UnityEngine
             set { Unsafe.Add(ref m00, row + column * 4) = value; }
         }
 
-        internal static Matrix4x4 identity
-        {
-            get
-            {
-                Matrix4x4 m = new Matrix4x4();
-                m.m00 = m.m11 = m.m22 = m.m33 = 1.0f;
-                return m;
-            }
-        }
-
         /// <summary>Translation * rotation * scale: scales first, then rotates, then translates.</summary>
         internal static Matrix4x4 TRS(Vector3 position, Quaternion rotation, Vector3 scale)
         {

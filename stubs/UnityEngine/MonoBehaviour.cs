@@ -5,25 +5,13 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        /// <summary>
-        /// Steps the enumerator until it ends; a yielded enumerator is stepped to its end first,
-        /// as the engine runs a nested coroutine before resuming the outer one.
-        /// </summary>
+        /// <summary>Steps the enumerator until it ends, at once: the stand-in has no frames to spread it over.</summary>
         public Coroutine StartCoroutine(IEnumerator routine)
-        {
-            Run(routine);
-            return new Coroutine();
-        }
-
-        private static void Run(IEnumerator routine)
         {
             while (routine.MoveNext())
             {
-                if (routine.Current is IEnumerator nested)
-                {
-                    Run(nested);
-                }
             }
+            return new Coroutine();
         }
     }
 }

@@ -20,7 +20,10 @@ namespace UnityEngine
             return _instanceID;
         }
 
-        /// <summary>Marks the object destroyed; from then on it equals null, as in the engine.</summary>
+        /// <summary>
+        /// Marks the object destroyed; from then on it equals null, as in the engine. The engine
+        /// waits for the end of the frame; the stand-in has no frames and does it at once.
+        /// </summary>
         public static void Destroy(Object obj)
         {
             if (obj is not null)
@@ -45,7 +48,7 @@ namespace UnityEngine
 
         /// <summary>
         /// An independent copy of <paramref name="original"/>, named as the engine names it
-        /// ("name(Clone)"): a GameObject with copies of its components and children, or a Material.
+        /// ("name(Clone)"): a GameObject (see <see cref="GameObject.Clone"/>) or a Material.
         /// </summary>
         public static T Instantiate<T>(T original) where T : Object
         {
@@ -85,11 +88,6 @@ namespace UnityEngine
             return !(x == y);
         }
 
-        public static implicit operator bool(Object o)
-        {
-            return !IsNull(o);
-        }
-
         public override bool Equals(object other)
         {
             return other is Object o ? this == o : other is null && IsNull(this);
@@ -98,11 +96,6 @@ namespace UnityEngine
         public override int GetHashCode()
         {
             return _instanceID;
-        }
-
-        public override string ToString()
-        {
-            return name + " (" + GetType().FullName + ")";
         }
     }
 }

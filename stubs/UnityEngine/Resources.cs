@@ -1,11 +1,11 @@
 // Stand-in for the Unity engine: the assets an application ships in its Resources folders.
-using System.Collections.Concurrent;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public static class Resources
     {
-        private static readonly ConcurrentDictionary<string, Object> _assets = new ConcurrentDictionary<string, Object>();
+        private static readonly Dictionary<string, Object> _assets = new Dictionary<string, Object>();
 
         /// <summary>
         /// The asset at <paramref name="path"/> (relative to a Resources folder, without its
@@ -19,19 +19,11 @@ namespace UnityEngine
 
         /// <summary>
         /// Stand-in only (the engine has no such method; its assets come from the project): puts
-        /// <paramref name="asset"/> at <paramref name="path"/>, as the host's assets would hold it,
-        /// or removes what is there when it is null.
+        /// <paramref name="asset"/> at <paramref name="path"/>, as the host's assets would hold it.
         /// </summary>
         public static void SetAsset(string path, Object asset)
         {
-            if (asset is null)
-            {
-                _assets.TryRemove(path, out _);
-            }
-            else
-            {
-                _assets[path] = asset;
-            }
+            _assets[path] = asset;
         }
     }
 }

@@ -24,32 +24,16 @@ namespace UnityEngine
         /// <summary>A texture with <paramref name="mipCount"/> mip levels; -1 means the full chain.</summary>
         public Texture2D(int width, int height, TextureFormat textureFormat, int mipCount, bool linear)
         {
-            int bytesPerPixel = BytesPerPixel(textureFormat);
+            if (textureFormat != TextureFormat.RGBA32)
+            {
+                throw new ArgumentException("The stand-in keeps only RGBA32 textures, not format " + textureFormat + ".", nameof(textureFormat));
+            }
             int levels = mipCount == -1 ? (int)Math.Log2(Math.Max(width, height)) + 1 : mipCount;
-            long size = 0;
             for (int level = 0; level < levels; ++level)
             {
-                size += (long)Math.Max(1, width >> level) * Math.Max(1, height >> level) * bytesPerPixel;
+                _size += Math.Max(1, width >> level) * Math.Max(1, height >> level) * 4;
             }
-            _size = checked((int)size);
-            _data = (byte*)NativeMemory.AllocZeroed((nuint)Math.Max(_size, 1));
-        }
-
-        private static int BytesPerPixel(TextureFormat format)
-        {
-            switch (format)
-            {
-                case TextureFormat.R8:
-                    return 1;
-                case TextureFormat.RG16:
-                    return 2;
-                case TextureFormat.RGB24:
-                    return 3;
-                case TextureFormat.RGBA32:
-                    return 4;
-                default:
-                    throw new ArgumentException("The stand-in keeps only uncompressed 8-bit-per-channel textures, not format " + format + ".", nameof(format));
-            }
+            _data = (byte*)NativeMemory.AllocZeroed((nuint)_size);
         }
 
         /// <summary>
@@ -68,14 +52,11 @@ namespace UnityEngine
         /// <summary>A view (not a copy) of the texture's raw data; writing to it changes the texture.</summary>
         public NativeArray<T> GetRawTextureData<T>() where T : unmanaged
         {
-            NativeArray<T> view = new NativeArray<T>();
-            view.m_Buffer = _data;
-            view.m_Length = _size / sizeof(T);
-            return view;
+            return new NativeArray<T>(_data, _size / sizeof(T));
         }
 
         /// <summary>Plain stand-in: there is no GPU to upload to, and the data stays readable.</summary>
-        public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false)
+        public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
         {
         }
 

@@ -152,31 +152,17 @@ namespace UnityEngine
             return _parent == null ? 0 : _parent._children.IndexOf(this);
         }
 
-        /// <summary>
-        /// The child with the name <paramref name="n"/>, or null; a name with '/' in it is a path
-        /// down through the children, as in the engine.
-        /// </summary>
+        /// <summary>The first child with the name <paramref name="n"/>, or null.</summary>
         public Transform Find(string n)
         {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
+            foreach (Transform child in _children)
             {
-                Transform found = null;
-                foreach (Transform child in current._children)
+                if (child.name == n)
                 {
-                    if (child.name == part)
-                    {
-                        found = child;
-                        break;
-                    }
+                    return child;
                 }
-                if (found == null)
-                {
-                    return null;
-                }
-                current = found;
             }
-            return current;
+            return null;
         }
 
         /// <summary>Moves every child to the root, keeping its world position, rotation and scale.</summary>
