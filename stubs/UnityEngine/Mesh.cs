@@ -48,16 +48,6 @@ namespace UnityEngine
             set { _vertices = (Vector3[])value.Clone(); }
         }
 
-        public Vector3[] normals
-        {
-            get { return (Vector3[])_normals.Clone(); }
-        }
-
-        public int subMeshCount
-        {
-            get { return _subMeshes.Count; }
-        }
-
         public void SetVertices(NativeArray<Vector3> inVertices)
         {
             _vertices = ToArray(inVertices);
@@ -74,19 +64,6 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Fills <paramref name="uvs"/> with the texture coordinates of a channel; it stays empty
-        /// when the channel has none.
-        /// </summary>
-        public void GetUVs(int channel, List<Vector2> uvs)
-        {
-            uvs.Clear();
-            if (_uvs.TryGetValue(channel, out Vector2[] channelUVs))
-            {
-                uvs.AddRange(channelUVs);
-            }
-        }
-
-        /// <summary>
         /// Sets the indices of an existing submesh. The indices are kept with
         /// <paramref name="baseVertex"/> already added.
         /// </summary>
@@ -98,16 +75,6 @@ namespace UnityEngine
                 kept[i] += baseVertex;
             }
             _subMeshes[submesh] = new SubMesh(kept, topology);
-        }
-
-        public int[] GetIndices(int submesh)
-        {
-            return (int[])_subMeshes[submesh].Indices.Clone();
-        }
-
-        public MeshTopology GetTopology(int submesh)
-        {
-            return _subMeshes[submesh].Topology;
         }
 
         /// <summary>
@@ -134,6 +101,32 @@ namespace UnityEngine
             copy._subMeshes.Clear();
             copy._subMeshes.AddRange(_subMeshes);
             return copy;
+        }
+
+        /// <summary>What the mesh keeps, for the tests to read; no caller of the engine reads it.</summary>
+        internal Vector3[] Normals
+        {
+            get { return _normals; }
+        }
+
+        internal Vector2[] UVs(int channel)
+        {
+            return _uvs[channel];
+        }
+
+        internal int SubMeshCount
+        {
+            get { return _subMeshes.Count; }
+        }
+
+        internal int[] Indices(int submesh)
+        {
+            return _subMeshes[submesh].Indices;
+        }
+
+        internal MeshTopology Topology(int submesh)
+        {
+            return _subMeshes[submesh].Topology;
         }
 
         private static T[] ToArray<T>(NativeArray<T> array) where T : unmanaged
@@ -258,38 +251,6 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>One component of a vertex attribute, as a float.</summary>
-        private static float ReadComponent(byte* p, VertexAttributeFormat format)
-        {
-            switch (format)
-            {
-                case VertexAttributeFormat.Float32:
-                    return *(float*)p;
-                case VertexAttributeFormat.Float16:
-                    return (float)*(Half*)p;
-                case VertexAttributeFormat.UNorm8:
-                    return *p / 255.0f;
-                case VertexAttributeFormat.SNorm8:
-                    return Math.Max(*(sbyte*)p / 127.0f, -1.0f);
-                case VertexAttributeFormat.UNorm16:
-                    return *(ushort*)p / 65535.0f;
-                case VertexAttributeFormat.SNorm16:
-                    return Math.Max(*(short*)p / 32767.0f, -1.0f);
-                case VertexAttributeFormat.UInt8:
-                    return *p;
-                case VertexAttributeFormat.SInt8:
-                    return *(sbyte*)p;
-                case VertexAttributeFormat.UInt16:
-                    return *(ushort*)p;
-                case VertexAttributeFormat.SInt16:
-                    return *(short*)p;
-                case VertexAttributeFormat.UInt32:
-                    return *(uint*)p;
-                default:
-                    return *(int*)p;
-            }
-        }
-
         /// <summary>
         /// Mesh data that native code fills: vertex and index buffer parameters, submeshes, and
         /// the buffers themselves in unmanaged memory. Copies of this struct share their data.
@@ -373,48 +334,46 @@ namespace UnityEngine
 
             /// <summary>
             /// Replaces the mesh's positions, normals, texture coordinates and submeshes with what
-            /// the buffers hold, read per the attributes' formats and the index format.
+            /// the buffers hold: the attributes in 32-bit floats, as the Vector3 and Vector2 views
+            /// write them (the stand-in reads no other format), and the indices per the index
+            /// format.
             /// </summary>
             internal void ApplyTo(Mesh mesh)
             {
                 int count = _data.VertexCount;
-                Vector3[] positions = new Vector3[count];
-                Vector3[] normals = new Vector3[0];
+                mesh._vertices = new Vector3[count];
+                mesh._normals = new Vector3[0];
                 mesh._uvs.Clear();
                 for (int a = 0; a < _data.Attributes.Length; ++a)
                 {
                     VertexAttributeDescriptor attribute = _data.Attributes[a];
+                    if (attribute.format != VertexAttributeFormat.Float32)
+                    {
+                        continue;
+                    }
                     int stride = _data.Stride(attribute.stream);
                     byte* first = (byte*)_data.Streams[attribute.stream] + _data.Offset(a);
-                    int componentSize = FormatSize(attribute.format);
-                    float[] components = new float[4];
                     Vector3[] vectors = new Vector3[count];
                     Vector2[] uvs = new Vector2[count];
                     for (int v = 0; v < count; ++v)
                     {
-                        byte* p = first + (long)v * stride;
-                        for (int c = 0; c < 4; ++c)
-                        {
-                            components[c] = c < attribute.dimension ? ReadComponent(p + c * componentSize, attribute.format) : 0.0f;
-                        }
-                        vectors[v] = new Vector3(components[0], components[1], components[2]);
-                        uvs[v] = new Vector2(components[0], components[1]);
+                        float* p = (float*)(first + (long)v * stride);
+                        vectors[v] = new Vector3(p[0], attribute.dimension > 1 ? p[1] : 0.0f, attribute.dimension > 2 ? p[2] : 0.0f);
+                        uvs[v] = new Vector2(vectors[v].x, vectors[v].y);
                     }
                     if (attribute.attribute == VertexAttribute.Position)
                     {
-                        positions = vectors;
+                        mesh._vertices = vectors;
                     }
                     else if (attribute.attribute == VertexAttribute.Normal)
                     {
-                        normals = vectors;
+                        mesh._normals = vectors;
                     }
                     else if (attribute.attribute >= VertexAttribute.TexCoord0 && attribute.attribute <= VertexAttribute.TexCoord7)
                     {
                         mesh._uvs[attribute.attribute - VertexAttribute.TexCoord0] = uvs;
                     }
                 }
-                mesh._vertices = positions;
-                mesh._normals = normals;
 
                 mesh._subMeshes.Clear();
                 foreach (SubMeshDescriptor desc in _data.SubMeshes)

@@ -5,9 +5,8 @@ namespace UnityEngine
     {
         /// <summary>
         /// The mesh this filter owns: the copy <see cref="mesh"/> made, or the one set through
-        /// it. A copy of the filter does not own it.
+        /// it.
         /// </summary>
-        [System.NonSerialized]
         private Mesh _ownMesh;
 
         /// <summary>

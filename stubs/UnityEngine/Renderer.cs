@@ -6,9 +6,8 @@ namespace UnityEngine
     {
         /// <summary>
         /// The material this renderer owns: the copy <see cref="material"/> made, or the one set
-        /// through it. A copy of the renderer does not own it.
+        /// through it.
         /// </summary>
-        [System.NonSerialized]
         private Material _ownMaterial;
 
         /// <summary>
