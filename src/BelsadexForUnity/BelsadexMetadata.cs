@@ -37,8 +37,7 @@ namespace BelsadexForUnity
         /// model's property tables (the <see cref="BelsadexModelMetadata"/> on the primitive's
         /// GameObject or the nearest one above it) are read here. The feature id of the triangle
         /// in each set is read by the native implementation, which holds the primitive's vertex
-        /// data and textures. A set gives no feature when that id is the set's null feature id or
-        /// is not one of its <see cref="BelsadexFeatureIdSet.featureCount"/> features.
+        /// data and textures. A set gives no feature when that id is the set's null feature id.
         /// </remarks>
         /// <param name="transform">The transform of the primitive's GameObject.</param>
         /// <param name="triangleIndex">The index of the triangle in the primitive's mesh.</param>
@@ -51,7 +50,7 @@ namespace BelsadexForUnity
             }
 
             BelsadexPrimitiveFeatures primitiveFeatures = transform.GetComponent<BelsadexPrimitiveFeatures>();
-            if (primitiveFeatures == null || primitiveFeatures.featureIdSets == null)
+            if (primitiveFeatures == null)
             {
                 return new BelsadexFeature[0];
             }
@@ -61,18 +60,12 @@ namespace BelsadexForUnity
             foreach (BelsadexFeatureIdSet featureIdSet in primitiveFeatures.featureIdSets)
             {
                 long featureId = DotNet_BelsadexForUnity_BelsadexMetadata_GetFeatureIdFromTriangle(ObjectHandleUtility.CreateHandle(this), _implementation, ObjectHandleUtility.CreateHandle(transform), ObjectHandleUtility.CreateHandle(featureIdSet), triangleIndex);
-                if (featureId == featureIdSet.nullFeatureId || featureId < 0 || featureId >= featureIdSet.featureCount)
+                if (featureId == featureIdSet.nullFeatureId)
                 {
                     continue;
                 }
 
-                BelsadexPropertyTable propertyTable = null;
-                long tableIndex = featureIdSet.propertyTableIndex;
-                if (propertyTables != null && tableIndex >= 0 && tableIndex < propertyTables.Length)
-                {
-                    propertyTable = propertyTables[tableIndex];
-                }
-
+                BelsadexPropertyTable propertyTable = featureIdSet.propertyTableIndex >= 0 ? propertyTables[featureIdSet.propertyTableIndex] : null;
                 BelsadexFeature feature = new BelsadexFeature();
                 feature.featureTableName = propertyTable?.name;
                 feature.properties = propertyTable == null ? new string[0] : new List<string>(propertyTable.properties.Keys).ToArray();

@@ -20,11 +20,10 @@ namespace BelsadexForUnity
     /// <item>To double: any number, a boolean as 1 or 0, a string that reads as a number.</item>
     /// <item>To float: the same, when the value is in float's range (infinities and NaN stay as
     /// they are).</item>
-    /// <item>To bool: a boolean; a number, true when not zero; the strings "true", "1", "yes" and
-    /// "false", "0", "no", in any case.</item>
-    /// <item>To string: the text of anything: numbers in the invariant culture, booleans as "true"
-    /// and "false", vectors as "(x, y)", matrices as their columns "((a, b), (c, d))", arrays as
-    /// "[a, b]".</item>
+    /// <item>To bool: a boolean; the strings "true" and "false", in any case; a number, or a string
+    /// that reads as one, true when not zero.</item>
+    /// <item>To string: a string; a boolean as "true" or "false"; a number in the invariant
+    /// culture.</item>
     /// <item>To a vector or matrix: one of the same size (float, double, signed or unsigned), when
     /// every component converts by the rules above. An integer vector given as such is returned as
     /// it is; one made from another kind has 64-bit components.</item>
@@ -128,20 +127,13 @@ namespace BelsadexForUnity
 
         public static bool? GetObjectAsBoolean(object inObject)
         {
-            switch (inObject)
+            if (inObject is bool value)
             {
-                case bool value:
-                    return value;
-                case string text:
-                    if (IsAnyOf(text, "true", "1", "yes"))
-                    {
-                        return true;
-                    }
-                    if (IsAnyOf(text, "false", "0", "no"))
-                    {
-                        return false;
-                    }
-                    return null;
+                return value;
+            }
+            if (inObject is string text && bool.TryParse(text, out value))
+            {
+                return value;
             }
             if (TryGetNumber(inObject, out double number))
             {
@@ -212,24 +204,15 @@ namespace BelsadexForUnity
         {
             switch (inObject)
             {
-                case null:
-                    return null;
                 case string text:
                     return text;
                 case bool value:
                     return value ? "true" : "false";
-                case IFormattable number:
+                case IFormattable number when TryGetNumber(number, out _):
                     return number.ToString(null, CultureInfo.InvariantCulture);
-                case BelsadexPropertyArray array:
-                    BelsadexMetadataValue[] values = array.values ?? Array.Empty<BelsadexMetadataValue>();
-                    return "[" + string.Join(", ", Array.ConvertAll(values, element => GetObjectAsString(element?.objectValue))) + "]";
+                default:
+                    return null;
             }
-            object[] parts = Describe(inObject, out _);
-            if (parts == null)
-            {
-                return inObject.ToString();
-            }
-            return "(" + string.Join(", ", Array.ConvertAll(parts, GetObjectAsString)) + ")";
         }
 
         public static float2? GetObjectAsFloat2(object inObject)
@@ -510,18 +493,6 @@ namespace BelsadexForUnity
             return false;
         }
 
-        private static bool IsAnyOf(string text, params string[] words)
-        {
-            foreach (string word in words)
-            {
-                if (string.Equals(text, word, StringComparison.OrdinalIgnoreCase))
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
         /// <summary>
         /// Converts a vector's components or a matrix's columns, each with the conversion given,
         /// when the value has the shape asked for; null when it has another shape or a part does
@@ -530,7 +501,7 @@ namespace BelsadexForUnity
         private static T[] GetParts<T>(object value, BelsadexMetadataType shape, Func<object, T?> convert) where T : struct
         {
             object[] parts = Describe(value, out BelsadexMetadataValueType type);
-            if (parts == null || type.type != shape || type.isArray)
+            if (parts == null || type.type != shape)
             {
                 return null;
             }
