@@ -42,8 +42,12 @@ namespace BelsadexForUnity
                 return result;
             }
 
+            // The georeference's frame to earth-fixed: the inverse of its ecefToLocalMatrix.
+            double4x4 georeferenceToEcef = BelsadexMatrixMath.Multiply(
+                BelsadexWgs84Ellipsoid.EastUpNorthToEcef(new double3(georeference.ecefX, georeference.ecefY, georeference.ecefZ)),
+                BelsadexMatrixMath.Scale(1.0 / georeference.scale));
             double4x4 localToEcef = BelsadexMatrixMath.Multiply(
-                BelsadexMatrixMath.Inverse(georeference.ecefToLocalMatrix),
+                georeferenceToEcef,
                 BelsadexMatrixMath.Multiply(
                     BelsadexMatrixMath.FromMatrix4x4(worldToTileset),
                     BelsadexMatrixMath.FromMatrix4x4(transform.localToWorldMatrix)));

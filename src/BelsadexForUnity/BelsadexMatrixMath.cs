@@ -5,23 +5,11 @@ using UnityEngine;
 namespace BelsadexForUnity
 {
     /// <summary>
-    /// Products, inverses and conversions of <c>double4x4</c> matrices, which act on column
+    /// Products and conversions of <c>double4x4</c> matrices, which act on column
     /// vectors (p' = M * p) and are stored column by column (c0..c3), as in Unity.Mathematics.
     /// </summary>
     internal static class BelsadexMatrixMath
     {
-        internal static double4x4 Identity
-        {
-            get
-            {
-                return new double4x4(
-                    new double4(1.0, 0.0, 0.0, 0.0),
-                    new double4(0.0, 1.0, 0.0, 0.0),
-                    new double4(0.0, 0.0, 1.0, 0.0),
-                    new double4(0.0, 0.0, 0.0, 1.0));
-            }
-        }
-
         /// <summary>The uniform scale by <paramref name="scale"/>.</summary>
         internal static double4x4 Scale(double scale)
         {
@@ -35,95 +23,24 @@ namespace BelsadexForUnity
         /// <summary>The product a * b: applies b first, then a.</summary>
         internal static double4x4 Multiply(double4x4 a, double4x4 b)
         {
-            double[,] left = ToArray(a);
-            double[,] right = ToArray(b);
-            double[,] result = new double[4, 4];
-            for (int row = 0; row < 4; ++row)
-            {
-                for (int column = 0; column < 4; ++column)
-                {
-                    double sum = 0.0;
-                    for (int k = 0; k < 4; ++k)
-                    {
-                        sum += left[row, k] * right[k, column];
-                    }
-                    result[row, column] = sum;
-                }
-            }
-            return FromArray(result);
+            return new double4x4(Multiply(a, b.c0), Multiply(a, b.c1), Multiply(a, b.c2), Multiply(a, b.c3));
         }
 
-        /// <summary>
-        /// The inverse matrix, by Gauss-Jordan elimination with partial pivoting; all zeros when
-        /// there is none.
-        /// </summary>
-        internal static double4x4 Inverse(double4x4 m)
+        /// <summary>The vector v transformed by m (m * v).</summary>
+        private static double4 Multiply(double4x4 m, double4 v)
         {
-            double[,] source = ToArray(m);
-            double[,] a = new double[4, 8];
-            for (int row = 0; row < 4; ++row)
-            {
-                for (int column = 0; column < 4; ++column)
-                {
-                    a[row, column] = source[row, column];
-                }
-                a[row, 4 + row] = 1.0;
-            }
-
-            for (int column = 0; column < 4; ++column)
-            {
-                int pivot = column;
-                for (int row = column + 1; row < 4; ++row)
-                {
-                    if (Math.Abs(a[row, column]) > Math.Abs(a[pivot, column]))
-                    {
-                        pivot = row;
-                    }
-                }
-                if (a[pivot, column] == 0.0)
-                {
-                    return new double4x4();
-                }
-                for (int k = 0; k < 8; ++k)
-                {
-                    (a[column, k], a[pivot, k]) = (a[pivot, k], a[column, k]);
-                }
-                double divisor = a[column, column];
-                for (int k = 0; k < 8; ++k)
-                {
-                    a[column, k] /= divisor;
-                }
-                for (int row = 0; row < 4; ++row)
-                {
-                    if (row != column && a[row, column] != 0.0)
-                    {
-                        double factor = a[row, column];
-                        for (int k = 0; k < 8; ++k)
-                        {
-                            a[row, k] -= factor * a[column, k];
-                        }
-                    }
-                }
-            }
-
-            double[,] result = new double[4, 4];
-            for (int row = 0; row < 4; ++row)
-            {
-                for (int column = 0; column < 4; ++column)
-                {
-                    result[row, column] = a[row, 4 + column];
-                }
-            }
-            return FromArray(result);
+            return new double4(
+                m.c0.x * v.x + m.c1.x * v.y + m.c2.x * v.z + m.c3.x * v.w,
+                m.c0.y * v.x + m.c1.y * v.y + m.c2.y * v.z + m.c3.y * v.w,
+                m.c0.z * v.x + m.c1.z * v.y + m.c2.z * v.z + m.c3.z * v.w,
+                m.c0.w * v.x + m.c1.w * v.y + m.c2.w * v.z + m.c3.w * v.w);
         }
 
-        /// <summary>The point transformed by the affine matrix (its bottom row taken as 0, 0, 0, 1).</summary>
+        /// <summary>The point transformed by the matrix.</summary>
         internal static double3 TransformPoint(double4x4 m, double3 point)
         {
-            return new double3(
-                m.c0.x * point.x + m.c1.x * point.y + m.c2.x * point.z + m.c3.x,
-                m.c0.y * point.x + m.c1.y * point.y + m.c2.y * point.z + m.c3.y,
-                m.c0.z * point.x + m.c1.z * point.y + m.c2.z * point.z + m.c3.z);
+            double4 result = Multiply(m, new double4(point.x, point.y, point.z, 1.0));
+            return new double3(result.x, result.y, result.z);
         }
 
         /// <summary>The translation of an affine matrix: its last column.</summary>
@@ -172,30 +89,6 @@ namespace BelsadexForUnity
         private static double Length(double3 v)
         {
             return Math.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
-        }
-
-        /// <summary>The elements as [row, column].</summary>
-        private static double[,] ToArray(double4x4 m)
-        {
-            double[,] a = new double[4, 4];
-            for (int column = 0; column < 4; ++column)
-            {
-                double4 c = m[column];
-                a[0, column] = c.x;
-                a[1, column] = c.y;
-                a[2, column] = c.z;
-                a[3, column] = c.w;
-            }
-            return a;
-        }
-
-        private static double4x4 FromArray(double[,] a)
-        {
-            return new double4x4(
-                new double4(a[0, 0], a[1, 0], a[2, 0], a[3, 0]),
-                new double4(a[0, 1], a[1, 1], a[2, 1], a[3, 1]),
-                new double4(a[0, 2], a[1, 2], a[2, 2], a[3, 2]),
-                new double4(a[0, 3], a[1, 3], a[2, 3], a[3, 3]));
         }
     }
 }
