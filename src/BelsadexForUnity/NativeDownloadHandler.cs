@@ -26,8 +26,8 @@ namespace BelsadexForUnity
         private static extern void DotNet_BelsadexForUnity_NativeDownloadHandler_DestroyImplementation(IntPtr implementation);
 
         /// <summary>
-        /// Hands the block to the native runtime, which copies it; the native runtime's answer
-        /// says whether the download goes on.
+        /// Hands the block to the native runtime, which copies it and answers whether the
+        /// download goes on.
         /// </summary>
         protected override unsafe bool ReceiveData(byte[] data, int dataLength)
         {

@@ -7,7 +7,7 @@ namespace UnityEngine.Networking
     {
         /// <summary>
         /// Called with each block of the body as it arrives; the array may be reused for the next
-        /// block, so a handler copies what it keeps. Returning false stops the download.
+        /// block, so a handler copies what it keeps. The stand-in goes on whatever the answer.
         /// </summary>
         protected virtual bool ReceiveData(byte[] data, int dataLength)
         {

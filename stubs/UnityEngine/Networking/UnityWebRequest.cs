@@ -14,8 +14,7 @@ namespace UnityEngine.Networking
             InProgress = 0,
             Success = 1,
             ConnectionError = 2,
-            ProtocolError = 3,
-            DataProcessingError = 4
+            ProtocolError = 3
         }
 
         private static readonly HttpClient _client = new HttpClient();
@@ -23,7 +22,6 @@ namespace UnityEngine.Networking
         private readonly Dictionary<string, string> _requestHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private readonly UploadHandler _uploadHandler;
         private Dictionary<string, string> _responseHeaders;
-        private UnityWebRequestAsyncOperation _operation;
         private volatile bool _isDone;
 
         public UnityWebRequest(string url, string method, DownloadHandler downloadHandler, UploadHandler uploadHandler)
@@ -60,13 +58,9 @@ namespace UnityEngine.Networking
         /// <summary>Why the request failed; null when it has not.</summary>
         public string error { get; private set; }
 
-        /// <summary>Sets a header to send; as in the engine, only before the request is sent.</summary>
+        /// <summary>Sets a header to send.</summary>
         public void SetRequestHeader(string name, string value)
         {
-            if (_operation != null)
-            {
-                throw new InvalidOperationException("UnityWebRequest has already been sent; cannot modify headers");
-            }
             _requestHeaders[name] = value;
         }
 
@@ -93,8 +87,7 @@ namespace UnityEngine.Networking
         /// </summary>
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
-            _operation = new UnityWebRequestAsyncOperation();
-            UnityWebRequestAsyncOperation operation = _operation;
+            UnityWebRequestAsyncOperation operation = new UnityWebRequestAsyncOperation();
             Task.Run(async () =>
             {
                 await Transfer();
@@ -141,12 +134,7 @@ namespace UnityEngine.Networking
                     int received;
                     while ((received = await body.ReadAsync(buffer, 0, buffer.Length)) > 0)
                     {
-                        if (downloadHandler != null && !downloadHandler.InvokeReceiveData(buffer, received))
-                        {
-                            result = Result.DataProcessingError;
-                            error = "Data Processing Error, see Download Handler error";
-                            return;
-                        }
+                        downloadHandler?.InvokeReceiveData(buffer, received);
                     }
                 }
 
