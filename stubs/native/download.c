@@ -8,11 +8,9 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* Begins like the stand-in's other implementations: the class name, then the managed handle. */
 typedef struct DownloadImplementation
 {
-    const char* className;
-    void* managed;
+    StubImplementation base;
     uint8_t* data;
     int64_t length;
     int64_t capacity;
@@ -20,19 +18,13 @@ typedef struct DownloadImplementation
 
 EXPORT void* DotNet_BelsadexForUnity_NativeDownloadHandler_CreateImplementation(void* thiz)
 {
-    DownloadImplementation* implementation = calloc(1, sizeof(DownloadImplementation));
-    implementation->className = "NativeDownloadHandler";
-    implementation->managed = thiz;
-    stubRecord("NativeDownloadHandler.CreateImplementation", thiz, implementation, NULL);
-    return implementation;
+    return stubCreateImplementation("NativeDownloadHandler", thiz, sizeof(DownloadImplementation));
 }
 
 EXPORT void DotNet_BelsadexForUnity_NativeDownloadHandler_DestroyImplementation(void* implementation)
 {
-    DownloadImplementation* download = implementation;
-    stubRecord("NativeDownloadHandler.DestroyImplementation", download->managed, download, NULL);
-    free(download->data);
-    free(download);
+    free(((DownloadImplementation*)implementation)->data);
+    stubDestroyImplementation("NativeDownloadHandler", implementation);
 }
 
 /* Appends a block of the body to what the handler has received; it always asks for more. */

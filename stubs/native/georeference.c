@@ -6,19 +6,11 @@
  */
 #include "stub.h"
 
-#include <stdlib.h>
-
 STUB_IMPLEMENTATION(BelsadexGeoreference)
 
-/*
- * Starts with the same two fields as the shared stand-in implementation (the class name and the
- * managed handle), so that stubDestroyImplementation and StubNative_GetImplementationManaged
- * work on it too.
- */
 typedef struct CurveImplementation
 {
-    const char* className;
-    void* managed;
+    StubImplementation base;
     double source[3];
     double destination[3];
 } CurveImplementation;
@@ -28,15 +20,12 @@ EXPORT void* DotNet_BelsadexForUnity_BelsadexSimplePlanarEllipsoidCurve_CreateIm
     const double* sourceEcef,
     const double* destinationEcef)
 {
-    CurveImplementation* implementation = malloc(sizeof(CurveImplementation));
-    implementation->className = "BelsadexSimplePlanarEllipsoidCurve";
-    implementation->managed = thiz;
+    CurveImplementation* implementation = stubCreateImplementation("BelsadexSimplePlanarEllipsoidCurve", thiz, sizeof(CurveImplementation));
     for (int i = 0; i < 3; ++i)
     {
         implementation->source[i] = sourceEcef[i];
         implementation->destination[i] = destinationEcef[i];
     }
-    stubRecord("BelsadexSimplePlanarEllipsoidCurve.CreateImplementation", thiz, implementation, NULL);
     return implementation;
 }
 

@@ -72,15 +72,9 @@ EXPORT int64_t StubNative_GetCallCount(void)
     return g_callCount;
 }
 
-typedef struct StubImplementation
+void* stubCreateImplementation(const char* className, void* managed, size_t size)
 {
-    const char* className;
-    void* managed;
-} StubImplementation;
-
-void* stubCreateImplementation(const char* className, void* managed)
-{
-    StubImplementation* implementation = malloc(sizeof(StubImplementation));
+    StubImplementation* implementation = calloc(1, size);
     implementation->className = className;
     implementation->managed = managed;
     char call[256];

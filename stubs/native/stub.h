@@ -6,6 +6,7 @@
 #ifndef BELSADEX_STUB_H
 #define BELSADEX_STUB_H
 
+#include <stddef.h>
 #include <stdint.h>
 
 #define EXPORT __attribute__((visibility("default")))
@@ -13,15 +14,25 @@
 /* Remembers the call and its arguments, and prints one line saying what was asked. */
 void stubRecord(const char* call, void* arg0, void* arg1, void* arg2);
 
-/* A fresh allocation that remembers the managed handle it was created for. */
-void* stubCreateImplementation(const char* className, void* managed);
+/* What every native implementation of the stand-in begins with. */
+typedef struct StubImplementation
+{
+    const char* className;
+    void* managed;
+} StubImplementation;
+
+/*
+ * A fresh zeroed allocation of size bytes, beginning with a StubImplementation that remembers the
+ * managed handle it was created for.
+ */
+void* stubCreateImplementation(const char* className, void* managed, size_t size);
 void stubDestroyImplementation(const char* className, void* implementation);
 
 /* Create and destroy of a managed class's native implementation. */
 #define STUB_IMPLEMENTATION(Class)                                                              \
     EXPORT void* DotNet_BelsadexForUnity_##Class##_CreateImplementation(void* thiz)            \
     {                                                                                           \
-        return stubCreateImplementation(#Class, thiz);                                          \
+        return stubCreateImplementation(#Class, thiz, sizeof(StubImplementation));                                          \
     }                                                                                           \
     EXPORT void DotNet_BelsadexForUnity_##Class##_DestroyImplementation(void* implementation)  \
     {                                                                                           \
