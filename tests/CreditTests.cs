@@ -77,7 +77,7 @@ namespace BelsadexForUnity.Tests
 
             Assert.Equal(0, HasLoadingImages(system));
             NativeArray<byte> pixel = creditSystem.images[index].GetRawTextureData<byte>();
-            Assert.Equal(new byte[] { 255, 0, 0, 255 }, new[] { pixel[0], pixel[1], pixel[2], pixel[3] });
+            Assert.Equal(new byte[] { 255, 0, 0, 255 }, new ReadOnlySpan<byte>(pixel.m_Buffer, pixel.Length).ToArray());
         }
 
         [Fact]

@@ -131,12 +131,12 @@ namespace BelsadexForUnity.Tests
             Assert.Equal(0, unequal(array, copy));
             Assert.Equal(0, equal(array, other));
             Assert.Equal(1, unequal(array, other));
-            Assert.Equal(new Vector3(), ((NativeArray<Vector3>)ObjectHandleUtility.GetObjectFromHandle(array))[3]);
+            Assert.Equal(new Vector3(), ((Vector3*)((NativeArray<Vector3>)ObjectHandleUtility.GetObjectFromHandle(array)).m_Buffer)[3]);
 
             dispose(array);
             dispose(other);
 
-            Assert.False(((NativeArray<Vector3>)ObjectHandleUtility.GetObjectFromHandle(array)).IsCreated);
+            Assert.True(((NativeArray<Vector3>)ObjectHandleUtility.GetObjectFromHandle(array)).m_Buffer == null);
             Assert.Equal(0, length(array));
             IntPtr empty = ((delegate* unmanaged[Cdecl]<IntPtr>)Callback("Unity_Collections_NativeArrayXDw9u3uBYHFd9hQrqwP7mA_Construct_1B2M2Y8AsgTpgAmY7PhCfg"))();
             Assert.Equal(0, length(empty));

@@ -58,26 +58,6 @@ namespace Unity.Collections
             get { return m_Length; }
         }
 
-        public bool IsCreated
-        {
-            get { return m_Buffer != null; }
-        }
-
-        public T this[int index]
-        {
-            get { return ((T*)m_Buffer)[CheckIndex(index)]; }
-            set { ((T*)m_Buffer)[CheckIndex(index)] = value; }
-        }
-
-        private int CheckIndex(int index)
-        {
-            if ((uint)index >= (uint)m_Length)
-            {
-                throw new IndexOutOfRangeException("Index " + index + " is out of range of '" + m_Length + "' Length.");
-            }
-            return index;
-        }
-
         public void Dispose()
         {
             if (m_Buffer == null)
