@@ -75,9 +75,21 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// Undoes <see cref="localToWorldMatrix"/> step by step in reverse: the parent's, then the
+        /// translation, the rotation and the scale.
+        /// </summary>
         public Matrix4x4 worldToLocalMatrix
         {
-            get { return localToWorldMatrix.inverse; }
+            get
+            {
+                Quaternion inverseRotation = Quaternion.Inverse(_localRotation);
+                Vector3 p = Quaternion.Rotate(inverseRotation, _localPosition);
+                Matrix4x4 local = Matrix4x4.Multiply(
+                    Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(1.0f / _localScale.x, 1.0f / _localScale.y, 1.0f / _localScale.z)),
+                    Matrix4x4.TRS(new Vector3(-p.x, -p.y, -p.z), inverseRotation, new Vector3(1.0f, 1.0f, 1.0f)));
+                return _parent == null ? local : Matrix4x4.Multiply(local, _parent.worldToLocalMatrix);
+            }
         }
 
         public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
