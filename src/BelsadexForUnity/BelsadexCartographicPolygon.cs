@@ -32,11 +32,7 @@ namespace BelsadexForUnity
         {
             List<double2> result = new List<double2>();
 
-            BelsadexGeoreference georeference = null;
-            for (Transform t = transform; t != null && georeference == null; t = t.parent)
-            {
-                georeference = t.GetComponent<BelsadexGeoreference>();
-            }
+            BelsadexGeoreference georeference = GetComponentInParent<BelsadexGeoreference>();
             if (georeference == null)
             {
                 return result;

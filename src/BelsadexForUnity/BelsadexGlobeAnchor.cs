@@ -39,43 +39,20 @@ namespace BelsadexForUnity
         /// <summary>Whether <see cref="_localToGlobeFixedMatrix"/> has been set.</summary>
         internal bool _localToGlobeFixedMatrixIsValid;
 
-        private bool _adjustOrientationForGlobeWhenMoving = true;
-        private bool _detectTransformChanges = true;
-
         /// <summary>
         /// Whether moving the anchor over the globe (by <see cref="positionGlobeFixed"/> or
         /// <see cref="longitudeLatitudeHeight"/>) turns it with the surface, so that it keeps its
         /// orientation relative to east, up and north. Otherwise it keeps its orientation in
         /// earth-fixed coordinates.
         /// </summary>
-        public bool adjustOrientationForGlobeWhenMoving
-        {
-            get
-            {
-                return _adjustOrientationForGlobeWhenMoving;
-            }
-            set
-            {
-                _adjustOrientationForGlobeWhenMoving = value;
-            }
-        }
+        public bool adjustOrientationForGlobeWhenMoving { get; set; } = true;
 
         /// <summary>
         /// Whether a change made to the transform since the anchor last placed it (see the
         /// <c>_lastLocal…</c> fields) is to move the anchor on the globe. A setting for the
         /// runtime, which reads and writes those fields; the anchor does not watch its transform.
         /// </summary>
-        public bool detectTransformChanges
-        {
-            get
-            {
-                return _detectTransformChanges;
-            }
-            set
-            {
-                _detectTransformChanges = value;
-            }
-        }
+        public bool detectTransformChanges { get; set; } = true;
 
         /// <summary>
         /// The matrix taking the anchor's local frame to earth-centred earth-fixed coordinates
@@ -112,7 +89,7 @@ namespace BelsadexForUnity
                     // A new anchor faces north with its y axis up.
                     moved = BelsadexWgs84Ellipsoid.EastUpNorthToEcef(value);
                 }
-                else if (_adjustOrientationForGlobeWhenMoving)
+                else if (adjustOrientationForGlobeWhenMoving)
                 {
                     // Keep the orientation relative to the surface: the anchor in the old place's
                     // east-up-north frame, carried over to the new place's frame.
@@ -158,12 +135,9 @@ namespace BelsadexForUnity
         /// </summary>
         public void UpdateGeoreferenceIfNecessary()
         {
-            if (_georeference == null)
+            if (_georeference == null && transform.parent != null)
             {
-                for (Transform t = transform.parent; t != null && _georeference == null; t = t.parent)
-                {
-                    _georeference = t.GetComponent<BelsadexGeoreference>();
-                }
+                _georeference = transform.parent.GetComponentInParent<BelsadexGeoreference>();
             }
 
             if (_georeference != null && _localToGlobeFixedMatrixIsValid)

@@ -55,7 +55,8 @@ namespace BelsadexForUnity
                 return new BelsadexFeature[0];
             }
 
-            BelsadexPropertyTable[] propertyTables = FindPropertyTables(transform);
+            // The property tables of the model the primitive belongs to, when there is one.
+            BelsadexPropertyTable[] propertyTables = transform.GetComponentInParent<BelsadexModelMetadata>()?.propertyTables;
             List<BelsadexFeature> features = new List<BelsadexFeature>();
             foreach (BelsadexFeatureIdSet featureIdSet in primitiveFeatures.featureIdSets)
             {
@@ -76,24 +77,6 @@ namespace BelsadexForUnity
 
         [DllImport("BelsadexForUnityNative-Runtime", CallingConvention = CallingConvention.Cdecl)]
         private static extern long DotNet_BelsadexForUnity_BelsadexMetadata_GetFeatureIdFromTriangle(IntPtr thiz, ImplementationHandle implementation, IntPtr transform, IntPtr featureIdSet, int triangleIndex);
-
-        /// <summary>
-        /// The property tables of the model the primitive belongs to: those of the
-        /// <see cref="BelsadexModelMetadata"/> on the primitive's GameObject or the nearest one
-        /// above it; null when there is none.
-        /// </summary>
-        private static BelsadexPropertyTable[] FindPropertyTables(Transform transform)
-        {
-            for (Transform current = transform; current != null; current = current.parent)
-            {
-                BelsadexModelMetadata modelMetadata = current.GetComponent<BelsadexModelMetadata>();
-                if (modelMetadata != null)
-                {
-                    return modelMetadata.propertyTables;
-                }
-            }
-            return null;
-        }
 
         /// <value>
         /// The opaque handle to the native <c>BelsadexMetadataImpl</c> instance that backs this

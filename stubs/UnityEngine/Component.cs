@@ -31,5 +31,19 @@ namespace UnityEngine
         {
             return gameObject == null ? default : gameObject.GetComponent<T>();
         }
+
+        /// <summary>The first T on this component's GameObject or, failing that, on the nearest of its parents.</summary>
+        public T GetComponentInParent<T>()
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                T found = t.GetComponent<T>();
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return default;
+        }
     }
 }
