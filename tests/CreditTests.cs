@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
-using System.Threading.Tasks;
 using Reinterop;
 using Unity.Collections;
 using UnityEngine;
@@ -96,6 +94,20 @@ namespace BelsadexForUnity.Tests
             Assert.Null(creditSystem.images[index]);
         }
 
+        /// <summary>Serves an image URL on 127.0.0.1, answering once respond is set.</summary>
+        private static HttpListener Serve(HttpStatusCode status, byte[] body, ManualResetEventSlim respond, out string url)
+        {
+            HttpListener server = LoopbackServer.Serve(context =>
+            {
+                respond.Wait(Timeout);
+                context.Response.StatusCode = (int)status;
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }, out url);
+            url += "credit.png";
+            return server;
+        }
+
         private static IntPtr LoadImage(IntPtr system, string url)
         {
             return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, IntPtr>)NativeRuntime.Callback("BelsadexForUnity_BelsadexCreditSystem_CallLoadImage_i4__FgVIR5VYHO4KBzPBwNQ"))(system, ObjectHandleUtility.CreateHandle(url));
@@ -109,32 +121,6 @@ namespace BelsadexForUnity.Tests
         private static byte HasLoadingImages(IntPtr system)
         {
             return ((delegate* unmanaged[Cdecl]<IntPtr, byte>)NativeRuntime.Callback("BelsadexForUnity_BelsadexCreditSystem_CallHasLoadingImages_1B2M2Y8AsgTpgAmY7PhCfg"))(system);
-        }
-
-        /// <summary>
-        /// Serves one request on 127.0.0.1 at a free port, answering once <paramref name="respond"/>
-        /// is set.
-        /// </summary>
-        private static HttpListener Serve(HttpStatusCode status, byte[] body, ManualResetEventSlim respond, out string url)
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-
-            url = "http://127.0.0.1:" + port + "/credit.png";
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            server.Start();
-            Task.Run(() =>
-            {
-                HttpListenerContext context = server.GetContext();
-                respond.Wait(Timeout);
-                context.Response.StatusCode = (int)status;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            });
-            return server;
         }
     }
 }

@@ -10,6 +10,7 @@ using Reinterop;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
@@ -20,21 +21,6 @@ namespace BelsadexForUnity.Tests
         private static int _calls;
         private static object _operation;
         private static int _steps;
-
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
-        private static IntPtr Handle(object o)
-        {
-            return ObjectHandleUtility.CreateHandle(o);
-        }
-
-        private static object Get(IntPtr handle)
-        {
-            return ObjectHandleUtility.GetObjectFromHandle(handle);
-        }
 
         /// <summary>The runtime's own Action: counts its calls.</summary>
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]

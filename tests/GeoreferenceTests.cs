@@ -6,6 +6,7 @@ using Reinterop;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
@@ -23,11 +24,6 @@ namespace BelsadexForUnity.Tests
         private static void OnChanged()
         {
             ++s_changes;
-        }
-
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
         }
 
         private static void SetOrigin(string axes, IntPtr georeference, double3 value)

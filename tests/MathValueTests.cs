@@ -4,16 +4,12 @@ using Unity.Collections;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
     public unsafe class MathValueTests
     {
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
         [Fact]
         public void RuntimeBuildsDoubleVectorsAndMatricesAndReadsThem()
         {

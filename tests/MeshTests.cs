@@ -4,21 +4,12 @@ using Unity.Collections;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
     public unsafe class MeshTests
     {
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
-        private static object Get(IntPtr handle)
-        {
-            return ObjectHandleUtility.GetObjectFromHandle(handle);
-        }
-
         /// <summary>
         /// Does what the runtime does to write one mesh: allocates writable mesh data, lays out
         /// Float32 positions in stream 0 and an index buffer of the given format, writes both

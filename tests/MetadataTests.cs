@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 using static Reinterop.ObjectHandleUtility;
 
 namespace BelsadexForUnity.Tests
@@ -12,11 +13,6 @@ namespace BelsadexForUnity.Tests
         private const string Value = "BelsadexForUnity_BelsadexMetadataValue_";
         private const string Property = "BelsadexForUnity_BelsadexPropertyTableProperty_";
         private const string Table = "BelsadexForUnity_BelsadexPropertyTable_";
-
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
 
         /// <summary>Converts an object with the runtime's GetObjectAs… callback for the type; null when it cannot.</summary>
         private static object As(string type, object value)

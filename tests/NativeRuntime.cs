@@ -44,6 +44,18 @@ namespace BelsadexForUnity.Tests
             return StubNative_GetCallback(index);
         }
 
+        /// <summary>A new handle to a managed object, as the runtime is handed one.</summary>
+        public static IntPtr Handle(object value)
+        {
+            return ObjectHandleUtility.CreateHandle(value);
+        }
+
+        /// <summary>The managed object behind a handle the runtime was given.</summary>
+        public static object Get(IntPtr handle)
+        {
+            return ObjectHandleUtility.GetObjectFromHandle(handle);
+        }
+
         public static string LastCall
         {
             get { return Marshal.PtrToStringUTF8(StubNative_GetLastCall()); }

@@ -3,26 +3,12 @@ using Reinterop;
 using Unity.Collections;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
     public unsafe class SceneObjectTests
     {
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
-        private static IntPtr Handle(object o)
-        {
-            return ObjectHandleUtility.CreateHandle(o);
-        }
-
-        private static object Get(IntPtr handle)
-        {
-            return ObjectHandleUtility.GetObjectFromHandle(handle);
-        }
-
         private static bool AreEqual(object x, object y)
         {
             return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, byte>)Callback("UnityEngine_Object_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg"))(Handle(x), Handle(y)) == 1;

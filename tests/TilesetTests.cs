@@ -4,6 +4,7 @@ using Reinterop;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
@@ -18,21 +19,6 @@ namespace BelsadexForUnity.Tests
             {
                 return tile == excluded;
             }
-        }
-
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
-        private static IntPtr Handle(object value)
-        {
-            return ObjectHandleUtility.CreateHandle(value);
-        }
-
-        private static object Get(IntPtr handle)
-        {
-            return ObjectHandleUtility.GetObjectFromHandle(handle);
         }
 
         [Fact]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -12,6 +11,8 @@ using System.Threading.Tasks;
 using Reinterop;
 using UnityEngine.Networking;
 using Xunit;
+using static BelsadexForUnity.Tests.LoopbackServer;
+using static BelsadexForUnity.Tests.NativeRuntime;
 
 namespace BelsadexForUnity.Tests
 {
@@ -134,11 +135,6 @@ namespace BelsadexForUnity.Tests
             Assert.Equal(1, s_otherListenerCalls);
         }
 
-        private static IntPtr Callback(string name)
-        {
-            return NativeRuntime.Callback(name);
-        }
-
         private static IntPtr Request(string url, string method, IntPtr downloadHandler, IntPtr uploadHandler)
         {
             return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>)Callback("UnityEngine_Networking_UnityWebRequest_Construct_N5nF6s7__PflIcgtgQgj6DA"))(ObjectHandleUtility.CreateHandle(url), ObjectHandleUtility.CreateHandle(method), downloadHandler, uploadHandler);
@@ -182,41 +178,6 @@ namespace BelsadexForUnity.Tests
                 result.Add((string)ObjectHandleUtility.GetObjectFromHandle(key(entry)), (string)ObjectHandleUtility.GetObjectFromHandle(value(entry)));
             }
             return result;
-        }
-
-        /// <summary>A server on 127.0.0.1 and a free port that answers each request with respond.</summary>
-        private static HttpListener Serve(Action<HttpListenerContext> respond, out string url)
-        {
-            HttpListener listener = new HttpListener();
-            url = "http://127.0.0.1:" + FreePort() + "/";
-            listener.Prefixes.Add(url);
-            listener.Start();
-            Task.Run(() =>
-            {
-                while (true)
-                {
-                    HttpListenerContext context;
-                    try
-                    {
-                        context = listener.GetContext();
-                    }
-                    catch (Exception)
-                    {
-                        return;
-                    }
-                    respond(context);
-                }
-            });
-            return listener;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
         }
     }
 }
