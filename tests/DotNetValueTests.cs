@@ -63,6 +63,7 @@ namespace BelsadexForUnity.Tests
             IntPtr created = ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)Callback("Reinterop_ObjectHandleUtility_CallCreateHandle_vjOnn8y5DjvqKs3467vAJQ"))(original);
             IntPtr copy = ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)Callback("Reinterop_ObjectHandleUtility_CallCopyHandle_Lk0gUmdC13dRVZ_MAT71eg"))(created);
             var free = (delegate* unmanaged[Cdecl]<IntPtr, void>)Callback("Reinterop_ObjectHandleUtility_CallFreeHandle_Lk0gUmdC13dRVZ_MAT71eg");
+            Assert.NotEqual(created, copy);
             free(original);
             free(created);
             Assert.Same(o, Get(copy));

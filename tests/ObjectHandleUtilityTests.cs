@@ -17,19 +17,6 @@ namespace BelsadexForUnity.Tests
         }
 
         [Fact]
-        public void CopyIsAnotherHandleToTheSameObjectAndOutlivesTheOriginal()
-        {
-            object o = new object();
-            IntPtr handle = ObjectHandleUtility.CreateHandle(o);
-            IntPtr copy = ObjectHandleUtility.CopyHandle(handle);
-
-            Assert.NotEqual(handle, copy);
-            Assert.Same(o, ObjectHandleUtility.GetObjectAndFreeHandle(handle));
-            Assert.Same(o, ObjectHandleUtility.GetObjectFromHandle(copy));
-            ObjectHandleUtility.FreeHandle(copy);
-        }
-
-        [Fact]
         public void StructIsHeldBoxedAndResetWritesTheChangedCopyBack()
         {
             IntPtr handle = ObjectHandleUtility.CreateHandle(new double2(1, 2));
