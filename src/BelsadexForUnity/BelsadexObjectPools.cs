@@ -7,17 +7,9 @@ namespace BelsadexForUnity
     /// </summary>
     public static class BelsadexObjectPools
     {
-        private static readonly BelsadexObjectPool<Mesh> _meshPool = new BelsadexObjectPool<Mesh>();
-
         /// <summary>
         /// The pool of meshes that the native runtime fills with tile content.
         /// </summary>
-        public static BelsadexObjectPool<Mesh> MeshPool
-        {
-            get
-            {
-                return _meshPool;
-            }
-        }
+        public static BelsadexObjectPool<Mesh> MeshPool { get; } = new BelsadexObjectPool<Mesh>();
     }
 }

@@ -9,14 +9,8 @@ namespace UnityEngine
     /// </summary>
     public struct RaycastHit
     {
-        private Vector3 m_Point;
-
         /// <summary>The point hit, in world space.</summary>
-        public Vector3 point
-        {
-            get { return m_Point; }
-            set { m_Point = value; }
-        }
+        public Vector3 point { get; set; }
 
         /// <summary>The Transform of the collider hit: null, as there is no collider.</summary>
         public Transform transform
