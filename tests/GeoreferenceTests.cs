@@ -198,6 +198,30 @@ namespace BelsadexForUnity.Tests
         }
 
         [Fact]
+        public void AnchorUnderAMovedChildOfTheGeoreferenceLandsWhereADirectChildDoes()
+        {
+            GameObject georeferenceObject = new GameObject();
+            georeferenceObject.AddComponent<BelsadexGeoreference>().longitude = 0;
+            GameObject district = new GameObject("District");
+            district.transform.parent = georeferenceObject.transform;
+            district.transform.localPosition = new Vector3(1000, 0, 0);
+            Vector3[] world = new Vector3[2];
+            Transform[] parents = { georeferenceObject.transform, district.transform };
+            for (int i = 0; i < 2; ++i)
+            {
+                GameObject anchorObject = new GameObject();
+                anchorObject.transform.parent = parents[i];
+                IntPtr handle = ObjectHandleUtility.CreateHandle(anchorObject.AddComponent<BelsadexGlobeAnchor>());
+                double3 place = new double3(0.01, 0.01, 100);
+                ((delegate* unmanaged[Cdecl]<IntPtr, double3*, void>)Callback("BelsadexForUnity_BelsadexGlobeAnchor_Property_set_longitudeLatitudeHeight"))(handle, &place);
+                ((delegate* unmanaged[Cdecl]<IntPtr, void>)Callback("BelsadexForUnity_BelsadexGlobeAnchor_CallUpdateGeoreferenceIfNecessary_1B2M2Y8AsgTpgAmY7PhCfg"))(handle);
+                world[i] = anchorObject.transform.position;
+            }
+
+            AssertNear(new double3(world[0].x, world[0].y, world[0].z), new double3(world[1].x, world[1].y, world[1].z), 2);
+        }
+
+        [Fact]
         public void RuntimeReadsAPolygonOutlineAndMakesACurve()
         {
             GameObject georeferenceObject = new GameObject();

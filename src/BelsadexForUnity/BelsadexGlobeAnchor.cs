@@ -130,8 +130,8 @@ namespace BelsadexForUnity
         /// <summary>
         /// Finds the georeference when the anchor has none (the nearest parent that has one) and,
         /// when the globe-fixed matrix is set, places the transform from it: its local position,
-        /// rotation and scale become the anchor's in the georeference's frame, the anchor's
-        /// GameObject being a child of the georeference's.
+        /// rotation and scale become the anchor's in its parent's frame, the anchor's place in the
+        /// georeference's frame taken through the transforms between them.
         /// </summary>
         public void UpdateGeoreferenceIfNecessary()
         {
@@ -146,16 +146,22 @@ namespace BelsadexForUnity
             }
         }
 
-        /// <summary>Places the transform from the globe-fixed matrix, in the georeference's frame.</summary>
+        /// <summary>Places the transform from the globe-fixed matrix, in its parent's frame.</summary>
         private void PlaceTransform()
         {
-            double4x4 anchorToGeoreference = BelsadexMatrixMath.Multiply(_georeference.ecefToLocalMatrix, _localToGlobeFixedMatrix);
+            Transform t = transform;
+            double4x4 anchorToParent = BelsadexMatrixMath.Multiply(_georeference.ecefToLocalMatrix, _localToGlobeFixedMatrix);
+            if (t.parent != _georeference.transform)
+            {
+                // From the georeference's frame to the world, then into the parent's frame.
+                double4x4 anchorToWorld = BelsadexMatrixMath.Multiply(BelsadexMatrixMath.FromMatrix4x4(_georeference.transform.localToWorldMatrix), anchorToParent);
+                anchorToParent = t.parent == null ? anchorToWorld : BelsadexMatrixMath.Multiply(BelsadexMatrixMath.FromMatrix4x4(t.parent.worldToLocalMatrix), anchorToWorld);
+            }
 
             Vector3 localPosition;
             Quaternion localRotation;
             Vector3 localScale;
-            BelsadexMatrixMath.Decompose(anchorToGeoreference, out localPosition, out localRotation, out localScale);
-            Transform t = transform;
+            BelsadexMatrixMath.Decompose(anchorToParent, out localPosition, out localRotation, out localScale);
             t.localPosition = localPosition;
             t.localRotation = localRotation;
             t.localScale = localScale;
