@@ -11,11 +11,18 @@ namespace BelsadexForUnity.Tests
     public unsafe class MeshTests
     {
         /// <summary>
-        /// Does what the runtime does to write one mesh: allocates writable mesh data, lays out
-        /// Float32 positions in stream 0 and an index buffer of the given format, writes both
-        /// through the buffer pointers, sets the submeshes and applies the data to a new mesh.
+        /// Does what the runtime does to write one mesh: lays out Float32 positions in stream 0
+        /// and an index buffer of the given format, writes both through the buffer pointers, sets
+        /// the submeshes and applies the data to a new mesh.
         /// </summary>
         private static Mesh WriteAndApply(IntPtr data, Vector3[] positions, IndexFormat format, uint[] indices, params (int start, int count, MeshTopology topology)[] subMeshes)
+        {
+            Write(data, positions, format, indices, subMeshes);
+            return Apply(data);
+        }
+
+        /// <summary>The writing part of <see cref="WriteAndApply"/>; gives the view of the positions it wrote through.</summary>
+        private static IntPtr Write(IntPtr data, Vector3[] positions, IndexFormat format, uint[] indices, (int start, int count, MeshTopology topology)[] subMeshes)
         {
             IntPtr meshData = ((delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr>)Callback("UnityEngine_MeshDataArray_Property_get_Item"))(data, 0);
 
@@ -51,7 +58,12 @@ namespace BelsadexForUnity.Tests
                 ((delegate* unmanaged[Cdecl]<int, int, MeshTopology, SubMeshDescriptor*, void>)Callback("UnityEngine_Rendering_SubMeshDescriptor_Construct_hVqvzF5fyHzN08NI0LUuIw"))(subMeshes[i].start, subMeshes[i].count, subMeshes[i].topology, &desc);
                 ((delegate* unmanaged[Cdecl]<IntPtr, int, SubMeshDescriptor*, MeshUpdateFlags, void>)Callback("UnityEngine_MeshData_CallSetSubMesh_UefU0znm5VK66Qs__Aa2BMQ"))(meshData, i, &desc, MeshUpdateFlags.Default);
             }
+            return vertexData;
+        }
 
+        /// <summary>Applies the mesh data to a new mesh, which disposes the data.</summary>
+        private static Mesh Apply(IntPtr data)
+        {
             IntPtr mesh = ((delegate* unmanaged[Cdecl]<IntPtr>)Callback("UnityEngine_Mesh_Construct_1B2M2Y8AsgTpgAmY7PhCfg"))();
             IntPtr meshes = ((delegate* unmanaged[Cdecl]<int, IntPtr>)Callback("UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Constructor_Size"))(1);
             ((delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr, void>)Callback("UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_SetItem"))(meshes, 0, mesh);
@@ -126,6 +138,18 @@ namespace BelsadexForUnity.Tests
             Assert.Equal(triangle, mesh.vertices);
             Assert.Equal(new[] { 0, 1, 2 }, mesh.Indices(0));
             Assert.Equal(0, ((delegate* unmanaged[Cdecl]<IntPtr, int>)Callback("UnityEngine_MeshDataArray_Property_get_Length"))(data));
+        }
+
+        [Fact]
+        public void DisposingAViewOfMeshDataThrowsAndTheDataKeepsItsBuffer()
+        {
+            IntPtr data = AllocateWritableMeshData();
+            Vector3[] triangle = { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 1, 0) };
+            IntPtr vertexData = Write(data, triangle, IndexFormat.UInt16, new uint[] { 0, 1, 2 }, new[] { (0, 3, MeshTopology.Triangles) });
+
+            Assert.Throws<InvalidOperationException>(() => ((delegate* unmanaged[Cdecl]<IntPtr, void>)Callback("Unity_Collections_NativeArrayXDw9u3uBYHFd9hQrqwP7mA_CallDispose_1B2M2Y8AsgTpgAmY7PhCfg"))(vertexData));
+
+            Assert.Equal(triangle, Apply(data).vertices);
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace Unity.Collections
     {
         internal void* m_Buffer;
         internal int m_Length;
+        internal Allocator m_AllocatorLabel;
 
         public NativeArray(int length, Allocator allocator, NativeArrayOptions options = NativeArrayOptions.ClearMemory)
         {
@@ -38,6 +39,7 @@ namespace Unity.Collections
             nuint bytes = (nuint)length * (nuint)sizeof(T);
             m_Buffer = NativeMemory.Alloc(bytes == 0 ? 1 : bytes);
             m_Length = length;
+            m_AllocatorLabel = allocator;
             if (options == NativeArrayOptions.ClearMemory)
             {
                 NativeMemory.Clear(m_Buffer, bytes);
@@ -45,7 +47,8 @@ namespace Unity.Collections
         }
 
         /// <summary>
-        /// A view over memory that something else owns, such as a mesh data buffer.
+        /// A view over memory that something else owns, such as a mesh data buffer: it has no
+        /// allocator, so it cannot be disposed.
         /// </summary>
         internal NativeArray(void* buffer, int length)
         {
@@ -63,6 +66,10 @@ namespace Unity.Collections
             if (m_Buffer == null)
             {
                 throw new ObjectDisposedException("The NativeArray is already disposed or was never allocated.");
+            }
+            if (m_AllocatorLabel <= Allocator.None)
+            {
+                throw new InvalidOperationException("A view over memory that something else owns cannot be disposed.");
             }
             NativeMemory.Free(m_Buffer);
             m_Buffer = null;
