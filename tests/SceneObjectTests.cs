@@ -60,6 +60,24 @@ namespace BelsadexForUnity.Tests
         }
 
         [Fact]
+        public void InstantiatedGameObjectKeepsItsHideFlagsAndItsComponentsSettings()
+        {
+            GameObject tile = new GameObject("Tile") { hideFlags = HideFlags.HideAndDontSave };
+            Material opaque = new Material();
+            MeshRenderer renderer = tile.AddComponent<MeshRenderer>();
+            renderer.material = opaque;
+
+            GameObject copy = (GameObject)Get(((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)Callback("UnityEngine_Object_CallInstantiate_FQyuyLH6iz8rpKkiJwlxBA"))(Handle(tile)));
+
+            MeshRenderer copiedRenderer = copy.GetComponent<MeshRenderer>();
+            Assert.Equal(HideFlags.HideAndDontSave, copy.hideFlags);
+            Assert.Same(copy, copiedRenderer.gameObject);
+            Assert.Same(opaque, copiedRenderer.sharedMaterial);
+            Assert.NotSame(opaque, Get(((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)Callback("UnityEngine_MeshRenderer_Property_get_material"))(Handle(copiedRenderer))));
+            Assert.Same(opaque, renderer.material);
+        }
+
+        [Fact]
         public void DestroyedGameObjectTakesItsComponentsAndChildrenWithIt()
         {
             GameObject parent = new GameObject("Parent");

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: a scene object holding components, always with a Transform.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -64,8 +65,9 @@ namespace UnityEngine
         /// <summary>
         /// The copy Instantiate makes, named "name(Clone)", at the root with the original's world
         /// position and rotation and its local scale. It and each copied child hold a new
-        /// component of each type the original holds, made by the type's constructor: the
-        /// components' settings are not copied.
+        /// component of each type the original holds, made by the type's constructor, with the
+        /// original component's fields copied onto it (not those marked NonSerialized, readonly
+        /// ones or events, which the engine does not copy either).
         /// </summary>
         internal override Object Clone()
         {
@@ -76,10 +78,11 @@ namespace UnityEngine
             return copy;
         }
 
-        /// <summary>A copy of <paramref name="original"/> and its children, with their local position, rotation and scale.</summary>
+        /// <summary>A copy of <paramref name="original"/> and its children, with their hide flags and local position, rotation and scale.</summary>
         private static GameObject Copy(GameObject original)
         {
             GameObject copy = new GameObject(original.name);
+            copy.hideFlags = original.hideFlags;
             copy.transform.localPosition = original.transform.localPosition;
             copy.transform.localRotation = original.transform.localRotation;
             copy.transform.localScale = original.transform.localScale;
@@ -87,7 +90,18 @@ namespace UnityEngine
             {
                 if (!(component is Transform) && component != null)
                 {
-                    copy.Attach((Component)Activator.CreateInstance(component.GetType()));
+                    Component clone = (Component)Activator.CreateInstance(component.GetType());
+                    for (Type type = component.GetType(); type != null; type = type.BaseType)
+                    {
+                        foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        {
+                            if (!field.IsInitOnly && !field.IsDefined(typeof(NonSerializedAttribute)) && !typeof(Delegate).IsAssignableFrom(field.FieldType))
+                            {
+                                field.SetValue(clone, field.GetValue(component));
+                            }
+                        }
+                    }
+                    copy.Attach(clone);
                 }
             }
             foreach (Transform child in original.transform.children)

@@ -7,6 +7,7 @@ namespace UnityEngine
         /// The mesh this filter owns: the copy <see cref="mesh"/> made, or the one set through
         /// it.
         /// </summary>
+        [System.NonSerialized]
         private Mesh _ownMesh;
 
         /// <summary>

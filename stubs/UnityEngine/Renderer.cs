@@ -8,6 +8,7 @@ namespace UnityEngine
         /// The material this renderer owns: the copy <see cref="material"/> made, or the one set
         /// through it.
         /// </summary>
+        [System.NonSerialized]
         private Material _ownMaterial;
 
         /// <summary>
