@@ -10,11 +10,11 @@ namespace BelsadexForUnity
         /// <summary>
         /// The most responses kept in the request cache.
         /// </summary>
-        public static ulong maxItems { get; } = 4096;
+        public static ulong maxItems { get; set; } = 4096;
 
         /// <summary>
         /// How many requests are made between two prunings of the request cache.
         /// </summary>
-        public static int requestsPerCachePrune { get; } = 10000;
+        public static int requestsPerCachePrune { get; set; } = 10000;
     }
 }
