@@ -325,19 +325,6 @@ namespace Unity.Mathematics
             this.x = x;
             this.y = y;
         }
-
-        public int this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return x;
-                    case 1: return y;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
-        }
     }
 
     public struct int3
@@ -349,20 +336,6 @@ namespace Unity.Mathematics
             this.x = x;
             this.y = y;
             this.z = z;
-        }
-
-        public int this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return x;
-                    case 1: return y;
-                    case 2: return z;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
         }
     }
 
@@ -377,21 +350,6 @@ namespace Unity.Mathematics
             this.z = z;
             this.w = w;
         }
-
-        public int this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return x;
-                    case 1: return y;
-                    case 2: return z;
-                    case 3: return w;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
-        }
     }
 
     public struct int2x2
@@ -402,19 +360,6 @@ namespace Unity.Mathematics
         {
             this.c0 = c0;
             this.c1 = c1;
-        }
-
-        public int2 this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return c0;
-                    case 1: return c1;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
         }
     }
 
@@ -428,20 +373,6 @@ namespace Unity.Mathematics
             this.c1 = c1;
             this.c2 = c2;
         }
-
-        public int3 this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return c0;
-                    case 1: return c1;
-                    case 2: return c2;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
-        }
     }
 
     public struct int4x4
@@ -454,21 +385,6 @@ namespace Unity.Mathematics
             this.c1 = c1;
             this.c2 = c2;
             this.c3 = c3;
-        }
-
-        public int4 this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return c0;
-                    case 1: return c1;
-                    case 2: return c2;
-                    case 3: return c3;
-                    default: throw new ArgumentOutOfRangeException(nameof(index));
-                }
-            }
         }
     }
 }
