@@ -498,125 +498,185 @@ namespace Reinterop {
 
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     private delegate UnityEngine.HideFlags UnityEngine_Texture2D_Property_get_hideFlagsType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Constructor_SizeType(int size);
+    private delegate nint Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float2x2* pReturnValue);
+    private unsafe delegate void Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float2x2* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_SetItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float2x2* value);
+    private unsafe delegate void Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float2x2* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Constructor_SizeType(int size);
+    private delegate nint Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3* pReturnValue);
+    private unsafe delegate void Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float3* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_SetItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3* value);
+    private unsafe delegate void Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float3* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Constructor_SizeType(int size);
+    private delegate nint Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3x3* pReturnValue);
+    private unsafe delegate void Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float3x3* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_SetItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3x3* value);
+    private unsafe delegate void Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float3x3* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Constructor_SizeType(int size);
+    private delegate nint Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4* pReturnValue);
+    private unsafe delegate void Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float4* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_SetItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4* value);
+    private unsafe delegate void Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float4* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Constructor_SizeType(int size);
+    private delegate nint Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4x4* pReturnValue);
+    private unsafe delegate void Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float4x4* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_SetItemType(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4x4* value);
+    private unsafe delegate void Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::Unity.Mathematics.float4x4* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Constructor_SizeType(int size);
+    private delegate nint UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate nint UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_SetItemType(System.IntPtr thiz, System.Int32 index, IntPtr value);
+    private delegate void UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.IntPtr value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Constructor_SizeType(int size);
+    private delegate nint UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate nint UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_SetItemType(System.IntPtr thiz, System.Int32 index, IntPtr value);
+    private delegate void UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.IntPtr value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Constructor_SizeType(int size);
+    private delegate nint UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_ItemType(System.IntPtr thiz, System.Int32 index, UnityEngine.Vector3* pReturnValue);
+    private unsafe delegate void UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index, global::UnityEngine.Vector3* pReturnValue);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private unsafe delegate void UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_SetItemType(System.IntPtr thiz, System.Int32 index, UnityEngine.Vector3* value);
+    private unsafe delegate void UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::UnityEngine.Vector3* value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Array1tbwVrS8ju1pEiVysliZsJA_Constructor_SizeType(int size);
+    private delegate nint System_Array1tbwVrS8ju1pEiVysliZsJA_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.Int32 System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate global::System.Int32 System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Array1tbwVrS8ju1pEiVysliZsJA_SetItemType(System.IntPtr thiz, System.Int32 index, System.Int32 value);
+    private delegate void System_Array1tbwVrS8ju1pEiVysliZsJA_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.Int32 value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Array1YAIddHPxvLNUfgMxRDxChw_Constructor_SizeType(int size);
+    private delegate nint System_Array1YAIddHPxvLNUfgMxRDxChw_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.UInt16 System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate global::System.UInt16 System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Array1YAIddHPxvLNUfgMxRDxChw_SetItemType(System.IntPtr thiz, System.Int32 index, System.UInt16 value);
+    private delegate void System_Array1YAIddHPxvLNUfgMxRDxChw_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.UInt16 value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Array1z79ECk55IqLfMIqXBYg_8w_Constructor_SizeType(int size);
+    private delegate nint System_Array1z79ECk55IqLfMIqXBYg_8w_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Array1z79ECk55IqLfMIqXBYg_8w_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int System_Array1z79ECk55IqLfMIqXBYg_8w_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Array1z79ECk55IqLfMIqXBYg_8w_SetItemType(System.IntPtr thiz, System.Int32 index, System.Byte value);
+    private delegate void System_Array1z79ECk55IqLfMIqXBYg_8w_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.Byte value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Array1pM548QZCUxI2wzfvPOLfWw_Constructor_SizeType(int size);
+    private delegate nint System_Array1pM548QZCUxI2wzfvPOLfWw_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.Byte System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate global::System.Byte System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Array1pM548QZCUxI2wzfvPOLfWw_SetItemType(System.IntPtr thiz, System.Int32 index, System.Byte value);
+    private delegate void System_Array1pM548QZCUxI2wzfvPOLfWw_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.Byte value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Array1MBtBK1mXIBTNjX2x6wWB4A_Constructor_SizeType(int size);
+    private delegate nint System_Array1MBtBK1mXIBTNjX2x6wWB4A_Constructor_SizeType(global::System.Int32 size);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.Double System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate global::System.Double System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_LengthType(System.IntPtr thiz);
+    private delegate int System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_LengthType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Array1MBtBK1mXIBTNjX2x6wWB4A_SetItemType(System.IntPtr thiz, System.Int32 index, System.Double value);
+    private delegate void System_Array1MBtBK1mXIBTNjX2x6wWB4A_SetItemType(global::System.IntPtr thiz, global::System.Int32 index, global::System.Double value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate void System_Collections_Generic_Dictionary227A0NLbEhbVVskMcLTa3g_CallAdd_zclURTnfSFbfrVxWQq_LWQType(System.IntPtr thiz, System.IntPtr key, System.IntPtr value);
+    private delegate void System_Collections_Generic_Dictionary227A0NLbEhbVVskMcLTa3g_CallAdd_zclURTnfSFbfrVxWQq_LWQType(global::System.IntPtr thiz, global::System.IntPtr key, global::System.IntPtr value);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Collections_Generic_Dictionary227A0NLbEhbVVskMcLTa3g_Construct_WGe5Irde9C7cSq7hDUfI5QType(System.Int32 capacity);
+    private delegate nint System_Collections_Generic_Dictionary227A0NLbEhbVVskMcLTa3g_Construct_WGe5Irde9C7cSq7hDUfI5QType(global::System.Int32 capacity);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.IntPtr System_Collections_Generic_Dictionary5Hx6c0Eu2sl__zevLSSpjKA_CallGetEnumerator_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+    private delegate nint System_Collections_Generic_Dictionary5Hx6c0Eu2sl__zevLSSpjKA_CallGetEnumerator_1B2M2Y8AsgTpgAmY7PhCfgType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.Byte System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_CallMoveNext_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
+    private delegate global::System.Byte System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_CallMoveNext_1B2M2Y8AsgTpgAmY7PhCfgType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.IntPtr System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_Property_get_CurrentType(System.IntPtr thiz);
+    private delegate nint System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_Property_get_CurrentType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.IntPtr System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_KeyType(System.IntPtr thiz);
+    private delegate nint System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_KeyType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate System.IntPtr System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_ValueType(System.IntPtr thiz);
+    private delegate nint System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_ValueType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate int System_Collections_Generic_Lista430lQ0omIr32Y9qAs_Zdw_Property_get_CountType(System.IntPtr thiz);
+    private delegate int System_Collections_Generic_Lista430lQ0omIr32Y9qAs_Zdw_Property_get_CountType(global::System.IntPtr thiz);
+
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-    private delegate IntPtr System_Collections_Generic_Lista430lQ0omIr32Y9qAs_Zdw_Property_get_ItemType(System.IntPtr thiz, System.Int32 index);
+    private delegate nint System_Collections_Generic_Lista430lQ0omIr32Y9qAs_Zdw_Property_get_ItemType(global::System.IntPtr thiz, global::System.Int32 index);
     }
 }
