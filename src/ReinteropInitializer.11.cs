@@ -14,6 +14,7 @@ namespace Reinterop
         /// The parameter is named thiz because this is reserved in C#. It is a handle from
         /// ObjectHandleUtility, not a raw object pointer.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileExcluder_Property_get_transformType(nint thiz);
         /// <summary>
         /// MonoPInvokeCallback marks this static method so that ahead-of-time builds can turn it
@@ -33,6 +34,7 @@ namespace Reinterop
         /// <summary>
         /// The native side passes a bool as a byte. Any nonzero value is read as true, not only 1.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileExcluder_Property_set_enabledType(nint thiz, byte value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_enabledType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_enabled(nint thiz, byte value)
@@ -44,6 +46,7 @@ namespace Reinterop
         /// HideFlags crosses the boundary as its underlying integer. The native enum values must
         /// match Unity's bit values, and they can be combined as flags.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileExcluder_Property_set_hideFlagsType(nint thiz, UnityEngine.HideFlags value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_hideFlagsType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_hideFlags(nint thiz, UnityEngine.HideFlags value)
@@ -55,6 +58,7 @@ namespace Reinterop
         /// The value is a handle that must refer to a string or to null. Any other object makes the
         /// cast throw.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileExcluder_Property_set_nameType(nint thiz, nint value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_name(nint thiz, nint value)
@@ -66,6 +70,7 @@ namespace Reinterop
         /// The hashed suffix tells apart overloads of the same member with different parameter
         /// lists. Keep it in step with the native binding.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallAddToTileset_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallAddToTileset_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallAddToTileset_1B2M2Y8AsgTpgAmY7PhCfg(nint thiz)
@@ -73,6 +78,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).AddToTileset();
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(nint thiz)
@@ -83,6 +89,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(nint thiz)
@@ -92,6 +99,7 @@ namespace Reinterop
             return ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType(nint x, nint y);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
         private static byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(nint x, nint y)
@@ -108,6 +116,7 @@ namespace Reinterop
             return 1;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(nint x, nint y);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
         private static byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(nint x, nint y)
@@ -121,6 +130,7 @@ namespace Reinterop
             return 1;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfg(nint thiz)
@@ -128,6 +138,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).RemoveFromTileset();
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType(nint thiz, nint routine);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTw(nint thiz, nint routine)
@@ -139,6 +150,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine)));
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_enabledType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_enabledType))]
         private static byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_enabled(nint thiz)
@@ -152,6 +164,7 @@ namespace Reinterop
             return 1;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_gameObjectType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_gameObjectType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_gameObject(nint thiz)
@@ -161,6 +174,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate UnityEngine.HideFlags BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_hideFlagsType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_hideFlagsType))]
         private static UnityEngine.HideFlags BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_hideFlags(nint thiz)
@@ -169,6 +183,7 @@ namespace Reinterop
             return ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_materialKeyType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_materialKeyType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_materialKey(nint thiz)
@@ -177,6 +192,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumLevelType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumLevelType))]
         private static int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumLevel(nint thiz)
@@ -186,6 +202,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate float BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumScreenSpaceErrorType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumScreenSpaceErrorType))]
         private static float BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumScreenSpaceError(nint thiz)
@@ -195,6 +212,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumSimultaneousTileLoadsType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumSimultaneousTileLoadsType))]
         private static int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumSimultaneousTileLoads(nint thiz)
@@ -202,6 +220,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumTextureSizeType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumTextureSizeType))]
         private static int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_maximumTextureSize(nint thiz)
@@ -210,6 +229,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_minimumLevelType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_minimumLevelType))]
         private static int BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_minimumLevel(nint thiz)
@@ -217,6 +237,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_nameType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_nameType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_name(nint thiz)
@@ -226,6 +247,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_NativeImplementationType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_NativeImplementationType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_NativeImplementation(nint thiz)
@@ -236,6 +258,7 @@ namespace Reinterop
             return ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_showCreditsOnScreenType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_showCreditsOnScreenType))]
         private static byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_showCreditsOnScreen(nint thiz)
@@ -248,6 +271,7 @@ namespace Reinterop
             return 1;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_specifyZoomLevelsType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_specifyZoomLevelsType))]
         private static byte BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_specifyZoomLevels(nint thiz)
@@ -261,6 +285,7 @@ namespace Reinterop
             return 1;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate long BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_subTileCacheBytesType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_subTileCacheBytesType))]
         private static long BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_subTileCacheBytes(nint thiz)
@@ -270,6 +295,7 @@ namespace Reinterop
             return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transformType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transformType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transform(nint thiz)
@@ -277,6 +303,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_urlType(nint thiz);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_urlType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_url(nint thiz)
@@ -286,6 +313,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).url);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabledType(nint thiz, byte value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabledType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabled(nint thiz, byte value)
@@ -293,6 +321,7 @@ namespace Reinterop
             ((UnityEngine.Behaviour)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlagsType(nint thiz, UnityEngine.HideFlags value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlagsType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlags(nint thiz, UnityEngine.HideFlags value)
@@ -300,6 +329,7 @@ namespace Reinterop
             ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_materialKeyType(nint thiz, nint value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_materialKeyType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_materialKey(nint thiz, nint value)
@@ -307,6 +337,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumLevelType(nint thiz, int value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumLevelType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumLevel(nint thiz, int value)
@@ -314,6 +345,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumScreenSpaceErrorType(nint thiz, float value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumScreenSpaceErrorType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumScreenSpaceError(nint thiz, float value)
@@ -321,6 +353,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumSimultaneousTileLoadsType(nint thiz, int value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumSimultaneousTileLoadsType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumSimultaneousTileLoads(nint thiz, int value)
@@ -328,6 +361,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumTextureSizeType(nint thiz, int value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumTextureSizeType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_maximumTextureSize(nint thiz, int value)
@@ -335,6 +369,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_minimumLevelType(nint thiz, int value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_minimumLevelType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_minimumLevel(nint thiz, int value)
@@ -342,6 +377,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_nameType(nint thiz, nint value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_name(nint thiz, nint value)
@@ -349,6 +385,7 @@ namespace Reinterop
             ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_showCreditsOnScreenType(nint thiz, byte value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_showCreditsOnScreenType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_showCreditsOnScreen(nint thiz, byte value)
@@ -356,6 +393,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen = value != 0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_specifyZoomLevelsType(nint thiz, byte value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_specifyZoomLevelsType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_specifyZoomLevels(nint thiz, byte value)
@@ -363,6 +401,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyZoomLevels = value != 0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_subTileCacheBytesType(nint thiz, long value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_subTileCacheBytesType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_subTileCacheBytes(nint thiz, long value)
@@ -370,6 +409,7 @@ namespace Reinterop
             ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes = value;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_urlType(nint thiz, nint value);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_urlType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_url(nint thiz, nint value)
@@ -381,6 +421,7 @@ namespace Reinterop
         /// Structs cross the boundary by pointer. The caller owns the pReturnValue storage and must
         /// provide room for a whole BelsadexUintMat2x2.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat2x2_Construct__GL6rL0hCqqkoxAtnbIobQType(BelsadexForUnity.BelsadexUintVec2* v0, BelsadexForUnity.BelsadexUintVec2* v1, BelsadexForUnity.BelsadexUintMat2x2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat2x2_Construct__GL6rL0hCqqkoxAtnbIobQType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat2x2_Construct__GL6rL0hCqqkoxAtnbIobQ(BelsadexForUnity.BelsadexUintVec2* v0, BelsadexForUnity.BelsadexUintVec2* v1, BelsadexForUnity.BelsadexUintMat2x2* pReturnValue)
@@ -391,6 +432,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat2x2_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat2x2* thiz, int index, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat2x2_Property_get_ItemType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat2x2_Property_get_Item(BelsadexForUnity.BelsadexUintMat2x2* thiz, int index, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
@@ -401,6 +443,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat3x3_Construct_Y4SfatHSU__2N_SCzuuF_FgType(BelsadexForUnity.BelsadexUintVec3* v0, BelsadexForUnity.BelsadexUintVec3* v1, BelsadexForUnity.BelsadexUintVec3* v2, BelsadexForUnity.BelsadexUintMat3x3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat3x3_Construct_Y4SfatHSU__2N_SCzuuF_FgType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat3x3_Construct_Y4SfatHSU__2N_SCzuuF_Fg(BelsadexForUnity.BelsadexUintVec3* v0, BelsadexForUnity.BelsadexUintVec3* v1, BelsadexForUnity.BelsadexUintVec3* v2, BelsadexForUnity.BelsadexUintMat3x3* pReturnValue)
@@ -411,6 +454,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat3x3_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat3x3* thiz, int index, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat3x3_Property_get_ItemType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat3x3_Property_get_Item(BelsadexForUnity.BelsadexUintMat3x3* thiz, int index, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
@@ -421,6 +465,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat4x4_Construct_UoXJ1ZrrVKjTtIO7sqwAHQType(BelsadexForUnity.BelsadexUintVec4* v0, BelsadexForUnity.BelsadexUintVec4* v1, BelsadexForUnity.BelsadexUintVec4* v2, BelsadexForUnity.BelsadexUintVec4* v3, BelsadexForUnity.BelsadexUintMat4x4* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat4x4_Construct_UoXJ1ZrrVKjTtIO7sqwAHQType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat4x4_Construct_UoXJ1ZrrVKjTtIO7sqwAHQ(BelsadexForUnity.BelsadexUintVec4* v0, BelsadexForUnity.BelsadexUintVec4* v1, BelsadexForUnity.BelsadexUintVec4* v2, BelsadexForUnity.BelsadexUintVec4* v3, BelsadexForUnity.BelsadexUintMat4x4* pReturnValue)
@@ -431,6 +476,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintMat4x4_Property_get_ItemType(BelsadexForUnity.BelsadexUintMat4x4* thiz, int index, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintMat4x4_Property_get_ItemType))]
         private unsafe static void BelsadexForUnity_BelsadexUintMat4x4_Property_get_Item(BelsadexForUnity.BelsadexUintMat4x4* thiz, int index, BelsadexForUnity.BelsadexUintVec4* pReturnValue)
@@ -445,6 +491,7 @@ namespace Reinterop
         /// its own hashed entry point, and native code must call the one that matches its element
         /// type.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPwType(uint x, uint y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPw(uint x, uint y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
@@ -453,6 +500,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_nrWljXjq__N5wiftR3c_JGgType(ulong x, ulong y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_nrWljXjq__N5wiftR3c_JGgType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_nrWljXjq__N5wiftR3c_JGg(ulong x, ulong y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
@@ -463,6 +511,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5OwType(byte x, byte y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5OwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5Ow(byte x, byte y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
@@ -471,6 +520,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWwType(ushort x, ushort y, BelsadexForUnity.BelsadexUintVec2* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWw(ushort x, ushort y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
@@ -483,6 +533,7 @@ namespace Reinterop
         /// Each element is returned as ulong whatever width was used to build the vector. For
         /// example, a vector built from bytes 3 and 7 reads back as 3UL and 7UL.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate ulong BelsadexForUnity_BelsadexUintVec2_Property_get_ItemType(BelsadexForUnity.BelsadexUintVec2* thiz, int index);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Property_get_ItemType))]
         private unsafe static ulong BelsadexForUnity_BelsadexUintVec2_Property_get_Item(BelsadexForUnity.BelsadexUintVec2* thiz, int index)
@@ -491,6 +542,7 @@ namespace Reinterop
             return (*thiz)[index];
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4QType(uint x, uint y, uint z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4QType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4Q(uint x, uint y, uint z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
@@ -499,6 +551,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6wType(byte x, byte y, byte z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6wType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6w(byte x, byte y, byte z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
@@ -507,6 +560,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlgType(ushort x, ushort y, ushort z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlgType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlg(ushort x, ushort y, ushort z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
@@ -515,6 +569,7 @@ namespace Reinterop
             *pReturnValue = lv0;
         }
 
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2IwType(ulong x, ulong y, ulong z, BelsadexForUnity.BelsadexUintVec3* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2IwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2Iw(ulong x, ulong y, ulong z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
@@ -526,6 +581,7 @@ namespace Reinterop
         /// <summary>
         /// This follows the same rule as the vec2 getter: the element comes back widened to ulong.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate ulong BelsadexForUnity_BelsadexUintVec3_Property_get_ItemType(BelsadexForUnity.BelsadexUintVec3* thiz, int index);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Property_get_ItemType))]
         private unsafe static ulong BelsadexForUnity_BelsadexUintVec3_Property_get_Item(BelsadexForUnity.BelsadexUintVec3* thiz, int index)
@@ -536,6 +592,7 @@ namespace Reinterop
         /// <summary>
         /// For BelsadexUintVec4, only the uint constructor is exposed in this part of the class.
         /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cwType(uint x, uint y, uint z, uint w, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cw(uint x, uint y, uint z, uint w, BelsadexForUnity.BelsadexUintVec4* pReturnValue)

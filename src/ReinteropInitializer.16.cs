@@ -8,6 +8,7 @@ namespace Reinterop
         /// Each bridged call gets a delegate type so the callback has a fixed native signature, and
         /// MonoPInvokeCallback lets it be called from native code under ahead-of-time compilation.
         /// </summary>
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Collections_Generic_ListgbVGRTwuOX_YuKC0g8eeeQ_CallAdd_DnUt__NGf__FxtU__keZH5GegType(System.IntPtr thiz, System.IntPtr item);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListgbVGRTwuOX_YuKC0g8eeeQ_CallAdd_DnUt__NGf__FxtU__keZH5GegType))]
@@ -21,6 +22,7 @@ namespace Reinterop
                     (BelsadexForUnity.BelsadexCredit)
                     ObjectHandleUtility.GetObjectFromHandle(item));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Collections_Generic_ListgbVGRTwuOX_YuKC0g8eeeQ_CallClear_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListgbVGRTwuOX_YuKC0g8eeeQ_CallClear_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -31,6 +33,7 @@ namespace Reinterop
                     thiz))
                 .Clear();
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_CallAdd_VqNpQ4Sqmxp7DzXSAQsehQType(System.IntPtr thiz, System.IntPtr item);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_CallAdd_VqNpQ4Sqmxp7DzXSAQsehQType))]
@@ -44,6 +47,7 @@ namespace Reinterop
                     (BelsadexForUnity.BelsadexCreditComponent)
                     ObjectHandleUtility.GetObjectFromHandle(item));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -55,6 +59,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(
                 new System.Collections.Generic.List<BelsadexForUnity.BelsadexCreditComponent>());
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_Property_get_CountType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_Listal1jU8i4_p9qU9bIkHjewQ_Property_get_CountType))]
@@ -66,6 +71,7 @@ namespace Reinterop
                     thiz))
                 .Count;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallAdd_LRSjiXmrvb5pgfbcZ_Nv7wType(System.IntPtr thiz, System.IntPtr item);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallAdd_LRSjiXmrvb5pgfbcZ_Nv7wType))]
@@ -76,6 +82,7 @@ namespace Reinterop
             ((System.Collections.Generic.List<string>)ObjectHandleUtility.GetObjectFromHandle(thiz))
                 .Add((string)ObjectHandleUtility.GetObjectFromHandle(item));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallClear_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallClear_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -85,6 +92,7 @@ namespace Reinterop
             ((System.Collections.Generic.List<string>)ObjectHandleUtility.GetObjectFromHandle(thiz))
                 .Clear();
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallToArray_1B2M2Y8AsgTpgAmY7PhCfgType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_CallToArray_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -96,6 +104,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((System.Collections.Generic.List<string>)ObjectHandleUtility.GetObjectFromHandle(thiz))
                     .ToArray());
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -105,6 +114,7 @@ namespace Reinterop
             // Same ownership as the other constructors: one new handle per call.
             return ObjectHandleUtility.CreateHandle(new System.Collections.Generic.List<string>());
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Property_get_CountType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Property_get_CountType))]
@@ -114,6 +124,7 @@ namespace Reinterop
             return ((System.Collections.Generic.List<string>)ObjectHandleUtility.GetObjectFromHandle(thiz))
                 .Count;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Property_get_ItemType(System.IntPtr thiz, int index);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List5eSlqDLksZG1Mz9C9wH0GQ_Property_get_ItemType))]
@@ -127,6 +138,7 @@ namespace Reinterop
             return ObjectHandleUtility.CreateHandle(((System.Collections.Generic.List<string>)ObjectHandleUtility.GetObjectFromHandle(
                         thiz))[index]);
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_ListnPoMiF2H8lIXRFuQ0T2Ufw_Property_get_CountType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListnPoMiF2H8lIXRFuQ0T2Ufw_Property_get_CountType))]
@@ -140,6 +152,7 @@ namespace Reinterop
         /// Struct results come back through an out pointer, while reference results in this file
         /// come back as new handles.
         /// </summary>
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private unsafe delegate void System_Collections_Generic_ListnPoMiF2H8lIXRFuQ0T2Ufw_Property_get_ItemType(System.IntPtr thiz, int index, Unity.Mathematics.double2* pReturnValue);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListnPoMiF2H8lIXRFuQ0T2Ufw_Property_get_ItemType))]
@@ -157,6 +170,7 @@ namespace Reinterop
                     index];
             *pReturnValue = returnValue;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_List2UGDbez_rTpdMcwOczhuyQ_Property_get_CountType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_List2UGDbez_rTpdMcwOczhuyQ_Property_get_CountType))]
@@ -167,6 +181,7 @@ namespace Reinterop
                     thiz))
                 .Count;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -176,6 +191,7 @@ namespace Reinterop
             // Same ownership rule: the caller releases the returned handle.
             return ObjectHandleUtility.CreateHandle(new System.Collections.Generic.List<int>());
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Property_get_CountType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Property_get_CountType))]
@@ -185,6 +201,7 @@ namespace Reinterop
             return ((System.Collections.Generic.List<int>)ObjectHandleUtility.GetObjectFromHandle(thiz))
                 .Count;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Property_get_ItemType(System.IntPtr thiz, int index);
 
         [MonoPInvokeCallback(typeof(System_Collections_Generic_ListtbwVrS8ju1pEiVysliZsJA_Property_get_ItemType))]
@@ -199,6 +216,7 @@ namespace Reinterop
                 [
                     index];
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Delegate_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Delegate_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -216,6 +234,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Delegate_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Delegate_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -231,6 +250,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Environment_Property_get_OSVersionType();
 
         [MonoPInvokeCallback(typeof(System_Environment_Property_get_OSVersionType))]
@@ -240,6 +260,7 @@ namespace Reinterop
             // must release.
             return ObjectHandleUtility.CreateHandle(System.Environment.OSVersion);
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Funcu__stcAS3lXeZrStajZs7AA_CallInvoke_lYA9p9IAgcAW1UlWV_LvhAType(System.IntPtr thiz, System.IntPtr arg);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_CallInvoke_lYA9p9IAgcAW1UlWV_LvhAType))]
@@ -255,6 +276,7 @@ namespace Reinterop
                     .Invoke(
                         ObjectHandleUtility.GetObjectFromHandle(arg)));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType))]
@@ -272,6 +294,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -287,6 +310,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType))]
@@ -302,6 +326,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -317,6 +342,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Funcu__stcAS3lXeZrStajZs7AA_CombineDelegatesType(System.IntPtr thiz, System.IntPtr rhs);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_CombineDelegatesType))]
@@ -334,6 +360,7 @@ namespace Reinterop
                 (System.Func<object, object>)
                 System.Delegate.Combine(thizOriginal, rhsOriginal));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Funcu__stcAS3lXeZrStajZs7AA_CreateDelegateType(System.IntPtr callbackFunction);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_CreateDelegateType))]
@@ -346,6 +373,7 @@ namespace Reinterop
                 new Funcu__stcAS3lXeZrStajZs7AANativeFunction(
                     callbackFunction).Invoke));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Funcu__stcAS3lXeZrStajZs7AA_RemoveDelegateType(System.IntPtr thiz, System.IntPtr rhs);
 
         [MonoPInvokeCallback(typeof(System_Funcu__stcAS3lXeZrStajZs7AA_RemoveDelegateType))]
@@ -363,6 +391,7 @@ namespace Reinterop
                 (System.Func<object, object>)
                 System.Delegate.Remove(thizOriginal, rhsOriginal));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_MulticastDelegate_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_MulticastDelegate_Callop_Equality__iYzpyUo7S__gDd8L5jFzrgType))]
@@ -378,6 +407,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_MulticastDelegate_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_MulticastDelegate_Callop_Equality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -393,6 +423,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_MulticastDelegate_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_MulticastDelegate_Callop_Inequality__iYzpyUo7S__gDd8L5jFzrgType))]
@@ -408,6 +439,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_MulticastDelegate_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType(System.IntPtr d1, System.IntPtr d2);
 
         [MonoPInvokeCallback(typeof(System_MulticastDelegate_Callop_Inequality_a0RmOPC1vpOfulhhfnafBAType))]
@@ -423,6 +455,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Object_Construct_1B2M2Y8AsgTpgAmY7PhCfgType();
 
         [MonoPInvokeCallback(typeof(System_Object_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -432,6 +465,7 @@ namespace Reinterop
             // only identity.
             return ObjectHandleUtility.CreateHandle(new object());
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_OperatingSystem_Property_get_VersionStringType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_OperatingSystem_Property_get_VersionStringType))]
@@ -442,6 +476,7 @@ namespace Reinterop
                         thiz))
                     .VersionString);
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate void System_Runtime_InteropServices_Marshal_CallFreeCoTaskMem_eF5IwSJe_WM3IuDxcegQFgType(System.IntPtr ptr);
 
         [MonoPInvokeCallback(typeof(System_Runtime_InteropServices_Marshal_CallFreeCoTaskMem_eF5IwSJe_WM3IuDxcegQFgType))]
@@ -452,6 +487,7 @@ namespace Reinterop
             // must be freed only once.
             System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ptr);
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Runtime_InteropServices_Marshal_CallStringToCoTaskMemUTF8_ga80EVd9gqZ4YlhSP8iRzgType(System.IntPtr s);
 
         [MonoPInvokeCallback(typeof(System_Runtime_InteropServices_Marshal_CallStringToCoTaskMemUTF8_ga80EVd9gqZ4YlhSP8iRzgType))]
@@ -464,6 +500,7 @@ namespace Reinterop
             return System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8(
                 (string)ObjectHandleUtility.GetObjectFromHandle(s));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_String_CallConcat_OM9SoWVFMTHXvbepMyUchwType(System.IntPtr str0, System.IntPtr str1);
 
         [MonoPInvokeCallback(typeof(System_String_CallConcat_OM9SoWVFMTHXvbepMyUchwType))]
@@ -477,6 +514,7 @@ namespace Reinterop
                 (string)ObjectHandleUtility.GetObjectFromHandle(str0) +
                 (string)ObjectHandleUtility.GetObjectFromHandle(str1));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_String_CallIsNullOrEmpty_ZOWEGUlscki07yVzH4i4wwType(System.IntPtr value);
 
         [MonoPInvokeCallback(typeof(System_String_CallIsNullOrEmpty_ZOWEGUlscki07yVzH4i4wwType))]
@@ -491,6 +529,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_String_CallIsNullOrWhiteSpace_ZOWEGUlscki07yVzH4i4wwType(System.IntPtr value);
 
         [MonoPInvokeCallback(typeof(System_String_CallIsNullOrWhiteSpace_ZOWEGUlscki07yVzH4i4wwType))]
@@ -505,6 +544,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_String_CallJoin_ZMypEy2QfaUCbJCXuGMgzgType(System.IntPtr separator, System.IntPtr value);
 
         [MonoPInvokeCallback(typeof(System_String_CallJoin_ZMypEy2QfaUCbJCXuGMgzgType))]
@@ -518,6 +558,7 @@ namespace Reinterop
                     (string)ObjectHandleUtility.GetObjectFromHandle(separator),
                     (string[])ObjectHandleUtility.GetObjectFromHandle(value)));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_String_Callop_Equality_46DLRq__QwpwCx8Uf20Cl7AType(System.IntPtr a, System.IntPtr b);
 
         [MonoPInvokeCallback(typeof(System_String_Callop_Equality_46DLRq__QwpwCx8Uf20Cl7AType))]
@@ -533,6 +574,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate byte System_String_Callop_Inequality_46DLRq__QwpwCx8Uf20Cl7AType(System.IntPtr a, System.IntPtr b);
 
         [MonoPInvokeCallback(typeof(System_String_Callop_Inequality_46DLRq__QwpwCx8Uf20Cl7AType))]
@@ -546,6 +588,7 @@ namespace Reinterop
                     (byte)1
                 : (byte)0;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_String_Property_get_LengthType(System.IntPtr thiz);
 
         [MonoPInvokeCallback(typeof(System_String_Property_get_LengthType))]
@@ -556,6 +599,7 @@ namespace Reinterop
             return ((string)ObjectHandleUtility.GetObjectFromHandle(thiz))
                 .Length;
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private unsafe delegate System.IntPtr System_Text_Encoding_CallGetString_J_gIxYGOW0ecDuybXJZsCwType(System.IntPtr thiz, byte* bytes, int byteCount);
 
         [MonoPInvokeCallback(typeof(System_Text_Encoding_CallGetString_J_gIxYGOW0ecDuybXJZsCwType))]
@@ -570,6 +614,7 @@ namespace Reinterop
                         thiz))
                     .GetString(bytes, byteCount));
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Text_Encoding_Property_get_UTF8Type();
 
         [MonoPInvokeCallback(typeof(System_Text_Encoding_Property_get_UTF8Type))]
@@ -579,6 +624,7 @@ namespace Reinterop
             // handles to one object.
             return ObjectHandleUtility.CreateHandle(System.Text.Encoding.UTF8);
         }
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate System.IntPtr System_Threading_Tasks_Task_CallRun_uG3jiSYLEmrwe0pJoPtxoAType(System.IntPtr action);
 
         [MonoPInvokeCallback(typeof(System_Threading_Tasks_Task_CallRun_uG3jiSYLEmrwe0pJoPtxoAType))]

@@ -1,4 +1,8 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using AOT;
 using Reinterop;
 using Unity.Mathematics;
 using UnityEngine;
@@ -22,6 +26,12 @@ namespace BelsadexForUnity.Tests
             double3 result;
             construct(1, 2, 3, &result);
             Assert.Equal(new double3(1, 2, 3), result);
+
+            // The runtime calls every callback as Cdecl, so each delegate type must declare it.
+            foreach (MethodInfo method in typeof(ReinteropInitializer).GetMethods(BindingFlags.Static | BindingFlags.NonPublic).Where(m => m.IsDefined(typeof(MonoPInvokeCallbackAttribute))))
+            {
+                Assert.True(method.GetCustomAttribute<MonoPInvokeCallbackAttribute>().type.GetCustomAttribute<UnmanagedFunctionPointerAttribute>()?.CallingConvention == CallingConvention.Cdecl, method.Name);
+            }
         }
 
         [Fact]
