@@ -416,7 +416,7 @@ namespace BelsadexForUnity.Tests
         }
 
         [Fact]
-        public void PrimitiveWithoutFeatureIdsHasNoFeatures()
+        public void PrimitiveWithoutFeatureIdsHasNoFeaturesAndOneOfAModelWithoutMetadataHasNoTable()
         {
             GameObject primitive = new GameObject("primitive");
             BelsadexMetadata metadata = primitive.AddComponent<BelsadexMetadata>();
@@ -426,6 +426,12 @@ namespace BelsadexForUnity.Tests
 
             Assert.Empty((BelsadexFeature[])GetObjectFromHandle(features));
             Assert.Equal(calls, NativeRuntime.StubNative_GetCallCount());
+
+            // A set that names a property table, on a primitive of a model with no metadata: a feature with no table.
+            BelsadexFeatureIdSet featureIdSet = new BelsadexFeatureIdSet(3) { propertyTableIndex = 0 };
+            primitive.AddComponent<BelsadexPrimitiveFeatures>().featureIdSets = new[] { featureIdSet };
+            features = ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, int, IntPtr>)Callback("BelsadexForUnity_BelsadexMetadata_CallGetFeatures_5FygR9Vikuo7JxfnCBErUQ"))(CreateHandle(metadata), CreateHandle(primitive.transform), 0);
+            Assert.Null(Assert.Single((BelsadexFeature[])GetObjectFromHandle(features)).featureTableName);
         }
     }
 }

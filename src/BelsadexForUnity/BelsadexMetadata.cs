@@ -66,7 +66,7 @@ namespace BelsadexForUnity
                     continue;
                 }
 
-                BelsadexPropertyTable propertyTable = featureIdSet.propertyTableIndex >= 0 ? propertyTables[featureIdSet.propertyTableIndex] : null;
+                BelsadexPropertyTable propertyTable = featureIdSet.propertyTableIndex >= 0 && propertyTables != null ? propertyTables[featureIdSet.propertyTableIndex] : null;
                 BelsadexFeature feature = new BelsadexFeature();
                 feature.featureTableName = propertyTable?.name;
                 feature.properties = propertyTable == null ? new string[0] : new List<string>(propertyTable.properties.Keys).ToArray();
