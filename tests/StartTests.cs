@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using AOT;
@@ -28,9 +27,10 @@ namespace BelsadexForUnity.Tests
             Assert.Equal(new double3(1, 2, 3), result);
 
             // The runtime calls every callback as Cdecl, so each delegate type must declare it.
-            foreach (MethodInfo method in typeof(ReinteropInitializer).GetMethods(BindingFlags.Static | BindingFlags.NonPublic).Where(m => m.IsDefined(typeof(MonoPInvokeCallbackAttribute))))
+            foreach (string name in NativeRuntime.CallbackNames)
             {
-                Assert.True(method.GetCustomAttribute<MonoPInvokeCallbackAttribute>().type.GetCustomAttribute<UnmanagedFunctionPointerAttribute>()?.CallingConvention == CallingConvention.Cdecl, method.Name);
+                Type delegateType = typeof(ReinteropInitializer).GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic).GetCustomAttribute<MonoPInvokeCallbackAttribute>().type;
+                Assert.True(delegateType.GetCustomAttribute<UnmanagedFunctionPointerAttribute>()?.CallingConvention == CallingConvention.Cdecl, name);
             }
         }
 
