@@ -134,7 +134,7 @@ namespace Reinterop
         private delegate IntPtr BelsadexForUnity_BelsadexIonServer_Field_get_defaultIonAccessTokenType(IntPtr thiz);
 
         /// <summary>
-        /// The application ID is 64-bit and must match the width of the setter at line 103.
+        /// The application ID is 64-bit and must match the width of its setter below.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate long BelsadexForUnity_BelsadexIonServer_Field_get_oauth2ApplicationIDType(IntPtr thiz);
@@ -164,8 +164,8 @@ namespace Reinterop
         private delegate void BelsadexForUnity_BelsadexIonServer_Field_set_serverUrlType(IntPtr thiz, IntPtr value);
 
         /// <summary>
-        /// This is the only callback with no instance handle: it reads a static property. Any
-        /// non-null result is a handle owned by the managed side.
+        /// It reads a static property, so it takes no instance handle. A non-null result is a new
+        /// handle, which the native side has to free.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate IntPtr BelsadexForUnity_BelsadexIonServer_Property_get_defaultServerType();
@@ -412,8 +412,8 @@ namespace Reinterop
         private unsafe delegate void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_9Xqzdq684P0z1H__FquaaBAType(IntPtr thiz, Unity.Mathematics.float3* input);
 
         /// <summary>
-        /// Presumably a boolean input, sent as a byte so that exactly one byte crosses the
-        /// boundary. Callers should send only 0 or 1.
+        /// An unsigned 8-bit value, passed as it is. The bool overload also takes a byte, and reads
+        /// any non-zero value as true.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_AOHrSvkQjQG6kWS8yHSsZgType(IntPtr thiz, byte input);

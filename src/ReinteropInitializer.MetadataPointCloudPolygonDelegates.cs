@@ -13,7 +13,7 @@ namespace Reinterop
   internal partial class ReinteropInitializer
   {
     /// <summary>
-    /// Every delegate in this part is Cdecl. A native function pointer bound to one of them must
+    /// Every delegate in this file is Cdecl. A native function pointer bound to one of them must
     /// use the same convention, or the stack is left unbalanced on platforms where conventions
     /// differ.
     /// </summary>
@@ -64,7 +64,7 @@ namespace Reinterop
     private unsafe delegate void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue___WBWu0KVcnlBoRHTz18iQgType(IntPtr thiz, double2* input);
 
     /// <summary>
-    /// SByte is a signed 8-bit value, while the byte overload above is unsigned. Both are passed by
+    /// SByte is a signed 8-bit value, while the Byte overload is unsigned. Both are passed by
     /// value, so native code must pick the overload whose width and sign match the source data.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

@@ -73,8 +73,8 @@ namespace Reinterop
         private delegate byte BelsadexForUnity_BelsadexWebMapServiceRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType(IntPtr x, IntPtr y);
 
         /// <summary>
-        /// This returns a handle to the native implementation object, which may be the null handle
-        /// when the overlay has no native counterpart.
+        /// This returns the raw pointer of the native implementation object, which the overlay
+        /// creates together with itself.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate IntPtr BelsadexForUnity_BelsadexWebMapServiceRasterOverlay_Property_get_NativeImplementationType(IntPtr thiz);
