@@ -6,7 +6,7 @@ namespace BelsadexForUnity
     /// <summary>
     /// Anchors its GameObject to a place on the globe: it keeps the object's position, orientation
     /// and scale in earth-centred earth-fixed coordinates and places the object's transform from
-    /// them in the frame of the <see cref="BelsadexGeoreference"/> above it.
+    /// them, through the <see cref="BelsadexGeoreference"/> above it, in its parent's frame.
     /// </summary>
     /// <remarks>
     /// The anchor's own frame has Unity's axes, so at its place x points east, y up and z north
@@ -18,7 +18,7 @@ namespace BelsadexForUnity
     [AddComponentMenu("Belsadex/Belsadex Globe Anchor")]
     public class BelsadexGlobeAnchor : MonoBehaviour
     {
-        /// <summary>The georeference whose frame the transform is placed in; found when missing.</summary>
+        /// <summary>The georeference through which the transform is placed; found when missing.</summary>
         internal BelsadexGeoreference _georeference;
 
         /// <summary>The transform's local position when the anchor last placed it.</summary>
