@@ -23,7 +23,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_NativeDownloadHandler_CallDispose_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static void BelsadexForUnity_NativeDownloadHandler_CallDispose_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
         {
-            ((DownloadHandler)(NativeDownloadHandler)ObjectHandleUtility.GetObjectFromHandle(thiz)).Dispose();
+            ((NativeDownloadHandler)ObjectHandleUtility.GetObjectFromHandle(thiz)).Dispose();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_NativeDownloadHandler_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -38,7 +38,7 @@ namespace Reinterop
             // DangerousGetHandle returns the raw native pointer without adding a reference to the
             // SafeHandle. The pointer is only valid while the NativeDownloadHandler that owns it
             // is still alive and not disposed.
-            return ((SafeHandle)((NativeDownloadHandler)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((NativeDownloadHandler)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_TestGltfModel_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -52,7 +52,7 @@ namespace Reinterop
         {
             // This returns the raw pointer with the same lifetime rule as above: it is tied to the
             // TestGltfModel that backs thiz.
-            return ((SafeHandle)((TestGltfModel)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((TestGltfModel)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
 
         [MonoPInvokeCallback(typeof(Reinterop_ObjectHandleUtility_CallCopyHandle_Lk0gUmdC13dRVZ_MAT71egType))]

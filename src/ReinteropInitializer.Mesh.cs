@@ -185,7 +185,7 @@ namespace Reinterop
             // overload reads 32-bit indices, and a 16-bit buffer needs the ushort variant below.
             // The returned NativeArray is a view into the mesh data, not a copy, and it gets its
             // own handle.
-            var returnValue = (NativeArray<uint>)objectAsValueType_thiz.GetIndexData<uint>();
+            var returnValue = objectAsValueType_thiz.GetIndexData<uint>();
             // This write-back happens before the new handle is created, so the handle for thiz is
             // already current when the caller receives the index array.
             ObjectHandleUtility.ResetHandleObject(thiz, objectAsValueType_thiz);
@@ -197,7 +197,7 @@ namespace Reinterop
             var objectAsValueType_thiz = (Mesh.MeshData)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // This is the 16-bit counterpart of the uint overload above. It fits a buffer set up
             // with a 16-bit IndexFormat.
-            var returnValue = (NativeArray<ushort>)objectAsValueType_thiz.GetIndexData<ushort>();
+            var returnValue = objectAsValueType_thiz.GetIndexData<ushort>();
             ObjectHandleUtility.ResetHandleObject(thiz, objectAsValueType_thiz);
             return ObjectHandleUtility.CreateHandle(returnValue);
         }
@@ -208,7 +208,7 @@ namespace Reinterop
             // The element type is reinterpreted over the raw bytes of the given stream. It only
             // lines up when that stream holds nothing but tightly packed three-float positions or
             // normals. For example, 100 vertices of 12 bytes each give 100 elements.
-            var returnValue = (NativeArray<Vector3>)objectAsValueType_thiz.GetVertexData<Vector3>(stream);
+            var returnValue = objectAsValueType_thiz.GetVertexData<Vector3>(stream);
             ObjectHandleUtility.ResetHandleObject(thiz, objectAsValueType_thiz);
             return ObjectHandleUtility.CreateHandle(returnValue);
         }
@@ -219,7 +219,7 @@ namespace Reinterop
             // This is a byte view of the stream, used when the stream interleaves several
             // attributes. Its length is the stream stride times the vertex count. For example, a
             // 32-byte stride over 100 vertices gives 3200 bytes.
-            var returnValue = (NativeArray<byte>)objectAsValueType_thiz.GetVertexData<byte>(stream);
+            var returnValue = objectAsValueType_thiz.GetVertexData<byte>(stream);
             ObjectHandleUtility.ResetHandleObject(thiz, objectAsValueType_thiz);
             return ObjectHandleUtility.CreateHandle(returnValue);
         }
@@ -229,7 +229,7 @@ namespace Reinterop
             var objectAsValueType_thiz = (Mesh.MeshData)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // This fits a stream that holds only two-float texture coordinates. Any other layout
             // makes the element count and the contents wrong.
-            var returnValue = (NativeArray<Vector2>)objectAsValueType_thiz.GetVertexData<Vector2>(stream);
+            var returnValue = objectAsValueType_thiz.GetVertexData<Vector2>(stream);
             ObjectHandleUtility.ResetHandleObject(thiz, objectAsValueType_thiz);
             return ObjectHandleUtility.CreateHandle(returnValue);
         }

@@ -238,7 +238,7 @@ namespace Reinterop
                 indexCount,
                 topology)
             ;
-            *pReturnValue = (UnityEngine.Rendering.SubMeshDescriptor)returnValue;
+            *pReturnValue = returnValue;
         }
 
         /// <summary>
