@@ -434,8 +434,7 @@ namespace Reinterop
         {
             // Value-type elements are copied out through a pointer instead of being wrapped in a
             // handle. pReturnValue must point to writable storage for one float2.
-            var returnValue = ((Unity.Mathematics.float2[])ObjectHandleUtility.GetObjectFromHandle(thiz))[index];
-            *pReturnValue = returnValue;
+            *pReturnValue = ((Unity.Mathematics.float2[])ObjectHandleUtility.GetObjectFromHandle(thiz))[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_Array1uyFp4q03A9v80UkvEj11bA_Property_get_LengthType))]

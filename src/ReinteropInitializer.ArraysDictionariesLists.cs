@@ -29,8 +29,7 @@ namespace Reinterop
             var obj = (Unity.Mathematics.float2x2[])ObjectHandleUtility.GetObjectFromHandle(thiz);
             // An index outside 0 to Length minus 1 throws IndexOutOfRangeException; no bounds
             // check is done before this.
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_LengthType))]
         private static int Unity_Mathematics_Array1uPh7zHLl8ayLTAtRz_q1ow_Property_get_Length(System.IntPtr thiz)
@@ -56,8 +55,7 @@ namespace Reinterop
         private static unsafe void Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_Item(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3* pReturnValue)
         {
             var obj = (Unity.Mathematics.float3[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_LengthType))]
         private static int Unity_Mathematics_Array1iT2KNsypzckIkudAQqSLew_Property_get_Length(System.IntPtr thiz)
@@ -81,8 +79,7 @@ namespace Reinterop
         private static unsafe void Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_Item(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float3x3* pReturnValue)
         {
             var obj = (Unity.Mathematics.float3x3[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_LengthType))]
         private static int Unity_Mathematics_Array1XltxSmOcPdhUjATNq939mg_Property_get_Length(System.IntPtr thiz)
@@ -106,8 +103,7 @@ namespace Reinterop
         private static unsafe void Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_Item(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4* pReturnValue)
         {
             var obj = (Unity.Mathematics.float4[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_LengthType))]
         private static int Unity_Mathematics_Array1H0HkUaeNuNUmWoh6gTg2rA_Property_get_Length(System.IntPtr thiz)
@@ -131,8 +127,7 @@ namespace Reinterop
         private static unsafe void Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_Item(System.IntPtr thiz, System.Int32 index, Unity.Mathematics.float4x4* pReturnValue)
         {
             var obj = (Unity.Mathematics.float4x4[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_LengthType))]
         private static int Unity_Mathematics_Array1DSTiUXBiKKSiTQZYIbvTDw_Property_get_Length(System.IntPtr thiz)
@@ -161,8 +156,7 @@ namespace Reinterop
             var pReturnValueTemp = obj[index];
             // Each read creates a new handle to the same GameObject, so reading the same index
             // twice gives two handles.
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
-            return pReturnValue;
+            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_LengthType))]
         private static int UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_Length(System.IntPtr thiz)
@@ -189,8 +183,7 @@ namespace Reinterop
         {
             var obj = (UnityEngine.Mesh[])ObjectHandleUtility.GetObjectFromHandle(thiz);
             var pReturnValueTemp = obj[index];
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
-            return pReturnValue;
+            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_LengthType))]
         private static int UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_Length(System.IntPtr thiz)
@@ -218,8 +211,7 @@ namespace Reinterop
         private static unsafe void UnityEngine_Rendering_Array1lFF4Uy6qb3g1c6F_CMt_RA_Property_get_Item(System.IntPtr thiz, System.Int32 index, UnityEngine.Rendering.VertexAttributeDescriptor* pReturnValue)
         {
             var obj = (UnityEngine.Rendering.VertexAttributeDescriptor[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Rendering_Array1lFF4Uy6qb3g1c6F_CMt_RA_Property_get_LengthType))]
         private static int UnityEngine_Rendering_Array1lFF4Uy6qb3g1c6F_CMt_RA_Property_get_Length(System.IntPtr thiz)
@@ -243,8 +235,7 @@ namespace Reinterop
         private static unsafe void UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_Item(System.IntPtr thiz, System.Int32 index, UnityEngine.Vector3* pReturnValue)
         {
             var obj = (UnityEngine.Vector3[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            *pReturnValue = pReturnValueTemp;
+            *pReturnValue = obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_LengthType))]
         private static int UnityEngine_Array1XDw9u3uBYHFd9hQrqwP7mA_Property_get_Length(System.IntPtr thiz)
@@ -270,9 +261,7 @@ namespace Reinterop
             var obj = (System.Int32[])ObjectHandleUtility.GetObjectFromHandle(thiz);
             // Primitive items are returned by value directly, so the caller needs no handle and no
             // output buffer.
-            var pReturnValueTemp = obj[index];
-            var pReturnValue = pReturnValueTemp;
-            return pReturnValue;
+            return obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_LengthType))]
         private static int System_Array1tbwVrS8ju1pEiVysliZsJA_Property_get_Length(System.IntPtr thiz)
@@ -296,9 +285,7 @@ namespace Reinterop
         private static System.UInt16 System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_Item(System.IntPtr thiz, System.Int32 index)
         {
             var obj = (System.UInt16[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            var pReturnValue = pReturnValueTemp;
-            return pReturnValue;
+            return obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_LengthType))]
         private static int System_Array1YAIddHPxvLNUfgMxRDxChw_Property_get_Length(System.IntPtr thiz)
@@ -349,8 +336,7 @@ namespace Reinterop
             var pReturnValueTemp = obj[index];
             // Booleans cross the boundary as a single byte, 1 for true and 0 for false, because
             // bool has no fixed size or layout across the managed and native sides.
-            var pReturnValue = pReturnValueTemp ? (System.Byte)1 : (System.Byte)0;
-            return pReturnValue;
+            return pReturnValueTemp ? (System.Byte)1 : (System.Byte)0;
         }
         [AOT.MonoPInvokeCallback(typeof(System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_LengthType))]
         private static int System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_Length(System.IntPtr thiz)
@@ -376,9 +362,7 @@ namespace Reinterop
         private static System.Double System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_Item(System.IntPtr thiz, System.Int32 index)
         {
             var obj = (System.Double[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            var pReturnValue = pReturnValueTemp;
-            return pReturnValue;
+            return obj[index];
         }
         [AOT.MonoPInvokeCallback(typeof(System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_LengthType))]
         private static int System_Array1MBtBK1mXIBTNjX2x6wWB4A_Property_get_Length(System.IntPtr thiz)
@@ -421,8 +405,7 @@ namespace Reinterop
             // GetEnumerator returns a struct, which is boxed into the handle; MoveNext and Current
             // must be called through this handle so they all work on the same boxed state.
             var pReturnValueTemp = obj.GetEnumerator();
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
-            return pReturnValue;
+            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
         }
         /// <summary>
         /// Returns 1 while the enumerator is positioned on an entry and 0 once the dictionary is
@@ -498,8 +481,7 @@ namespace Reinterop
             var pReturnValueTemp = obj[index];
             // Each read hands out a new handle to the polygon object held in the list, which
             // remains shared with the list.
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
-            return pReturnValue;
+            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
         }
     }
 }

@@ -164,11 +164,10 @@ namespace Reinterop
             // The double2 struct is written through the caller's pointer instead of being
             // returned. pReturnValue must point to writable storage of sixteen bytes. An index
             // outside [0, Count) throws before anything is written.
-            Unity.Mathematics.double2 returnValue =
+            *pReturnValue =
                 ((System.Collections.Generic.List<Unity.Mathematics.double2>)ObjectHandleUtility.GetObjectFromHandle(
                     thiz))[
                     index];
-            *pReturnValue = returnValue;
         }
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
         private delegate int System_Collections_Generic_List2UGDbez_rTpdMcwOczhuyQ_Property_get_CountType(System.IntPtr thiz);

@@ -479,8 +479,7 @@ namespace Reinterop
         private static unsafe void UnityEngine_Quaternion_CallLookRotation_7YsCImhRrFIh_6hqa__5IAQ(global::UnityEngine.Vector3* forward, global::UnityEngine.Vector3* upwards, global::UnityEngine.Quaternion* pReturnValue)
         {
             // A zero forward vector yields the identity rotation, and Unity logs a warning.
-            var result = global::UnityEngine.Quaternion.LookRotation(*forward, *upwards);
-            *pReturnValue = result;
+            *pReturnValue = global::UnityEngine.Quaternion.LookRotation(*forward, *upwards);
         }
         /// <summary>
         /// The default constructor gives all four components as zero, which is not the identity
@@ -489,8 +488,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(UnityEngine_Quaternion_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static unsafe void UnityEngine_Quaternion_Construct_1B2M2Y8AsgTpgAmY7PhCfg(global::UnityEngine.Quaternion* pReturnValue)
         {
-            var result = new global::UnityEngine.Quaternion();
-            *pReturnValue = result;
+            *pReturnValue = new global::UnityEngine.Quaternion();
         }
         /// <summary>
         /// A default RaycastHit has zero fields and no collider. The native side uses it as storage
@@ -499,8 +497,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(UnityEngine_RaycastHit_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static unsafe void UnityEngine_RaycastHit_Construct_1B2M2Y8AsgTpgAmY7PhCfg(global::UnityEngine.RaycastHit* pReturnValue)
         {
-            var result = new global::UnityEngine.RaycastHit();
-            *pReturnValue = result;
+            *pReturnValue = new global::UnityEngine.RaycastHit();
         }
     }
 }

@@ -297,11 +297,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2_Construct_8gQZlbVINFTIoHYsENgIlAType))]
         static unsafe void Unity_Mathematics_double2_Construct_8gQZlbVINFTIoHYsENgIlA(double x, double y, double2* pReturnValue)
         {
-            double2 result_cs;
             // The vector is built on the managed side and copied through the out pointer, so the
             // caller must pass storage for one double2 that stays valid for the call.
-            result_cs = new double2(x, y);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2_Property_get_ItemType))]
@@ -311,11 +309,9 @@ namespace Reinterop
             // Dereferencing copies the whole vector, so the read works on a snapshot and never
             // changes the caller's memory.
             thiz_thiz_cs = *thiz;
-            double result_cs;
             // The indexer accepts 0 and 1 only; any other index throws or is rejected by the
             // library, and that happens inside a native callback.
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2x2_Construct_N2UNoIlt5DjPRS7f8weqIAType))]
@@ -325,11 +321,9 @@ namespace Reinterop
             inline_var_0 = *c0;
             double2 inline_var_1;
             inline_var_1 = *c1;
-            double2x2 result_cs;
             // Arguments are column vectors, not rows: c0 becomes the first column, so element
             // [1][0] of the matrix is c1.x.
-            result_cs = new double2x2(inline_var_0, inline_var_1);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double2x2(inline_var_0, inline_var_1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2x2_Property_get_ItemType))]
@@ -337,28 +331,22 @@ namespace Reinterop
         {
             double2x2 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            double2 result_cs;
             // Indexing a matrix returns a whole column; for double2x2 the valid indices are 0 and
             // 1, and index 1 gives the column built from c1.
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static unsafe void Unity_Mathematics_double3_Construct_1B2M2Y8AsgTpgAmY7PhCfg(double3* pReturnValue)
         {
-            double3 result_cs;
             // A default double3 is all zeros, the same as building it from 0, 0, 0.
-            result_cs = default(double3);
-            *pReturnValue = result_cs;
+            *pReturnValue = default(double3);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3_Construct_vFScQRRHVnKCy1ZblYgxigType))]
         static unsafe void Unity_Mathematics_double3_Construct_vFScQRRHVnKCy1ZblYgxig(double x, double y, double z, double3* pReturnValue)
         {
-            double3 result_cs;
-            result_cs = new double3(x, y, z);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3_Property_get_ItemType))]
@@ -366,10 +354,8 @@ namespace Reinterop
         {
             double3 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            double result_cs;
             // Valid indices are 0 to 2, in the order x, y, z.
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3x3_Construct_qgf8OQh32bnPxjj_codUtgType))]
@@ -381,11 +367,9 @@ namespace Reinterop
             inline_var_1 = *c1;
             double3 inline_var_2;
             inline_var_2 = *c2;
-            double3x3 result_cs;
             // The three pointers are read once each and copied before construction, so the caller
             // may reuse that storage after the call returns.
-            result_cs = new double3x3(inline_var_0, inline_var_1, inline_var_2);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double3x3(inline_var_0, inline_var_1, inline_var_2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3x3_Property_get_ItemType))]
@@ -393,18 +377,14 @@ namespace Reinterop
         {
             double3x3 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            double3 result_cs;
             // Valid indices are 0 to 2 and each returns one column of three doubles.
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4_Construct_vGP51u8UcgYZVrSmxERqcwType))]
         static unsafe void Unity_Mathematics_double4_Construct_vGP51u8UcgYZVrSmxERqcw(double x, double y, double z, double w, double4* pReturnValue)
         {
-            double4 result_cs;
-            result_cs = new double4(x, y, z, w);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double4(x, y, z, w);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4_Property_get_ItemType))]
@@ -412,20 +392,16 @@ namespace Reinterop
         {
             double4 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            double result_cs;
             // Valid indices are 0 to 3, in the order x, y, z, w.
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4x4_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static unsafe void Unity_Mathematics_double4x4_Construct_1B2M2Y8AsgTpgAmY7PhCfg(double4x4* pReturnValue)
         {
-            double4x4 result_cs;
             // A default double4x4 is the zero matrix, not the identity; a caller that wants a
             // transform has to fill it from columns.
-            result_cs = default(double4x4);
-            *pReturnValue = result_cs;
+            *pReturnValue = default(double4x4);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4x4_Construct_Y_Piywi9K91QLK9aeVlq1wType))]
@@ -439,11 +415,9 @@ namespace Reinterop
             inline_var_2 = *c2;
             double4 inline_var_3;
             inline_var_3 = *c3;
-            double4x4 result_cs;
             // Columns are given in order, so for an affine transform the translation belongs in
             // c3, the last column.
-            result_cs = new double4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
-            *pReturnValue = result_cs;
+            *pReturnValue = new double4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4x4_Property_get_ItemType))]
@@ -451,18 +425,14 @@ namespace Reinterop
         {
             double4x4 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            double4 result_cs;
             // Valid indices are 0 to 3, and index 3 returns the last column.
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2_Construct_aHAAcVLY3x5GFF0HQijktQType))]
         static unsafe void Unity_Mathematics_float2_Construct_aHAAcVLY3x5GFF0HQijktQ(float x, float y, float2* pReturnValue)
         {
-            float2 result_cs;
-            result_cs = new float2(x, y);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2_Property_get_ItemType))]
@@ -470,10 +440,8 @@ namespace Reinterop
         {
             float2 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float result_cs;
             // Same column and index rules as the double versions, with single precision elements.
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2x2_Construct_nD6FhZgoOnVALNm4NoUCeQType))]
@@ -483,10 +451,8 @@ namespace Reinterop
             inline_var_0 = *c0;
             float2 inline_var_1;
             inline_var_1 = *c1;
-            float2x2 result_cs;
             // As with the double form, the two arguments are columns of the matrix.
-            result_cs = new float2x2(inline_var_0, inline_var_1);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float2x2(inline_var_0, inline_var_1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2x2_Property_get_ItemType))]
@@ -494,17 +460,13 @@ namespace Reinterop
         {
             float2x2 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float2 result_cs;
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3_Construct_LB__scTJntm1swre2IwXuIwType))]
         static unsafe void Unity_Mathematics_float3_Construct_LB__scTJntm1swre2IwXuIw(float x, float y, float z, float3* pReturnValue)
         {
-            float3 result_cs;
-            result_cs = new float3(x, y, z);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3_Property_get_ItemType))]
@@ -512,9 +474,7 @@ namespace Reinterop
         {
             float3 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float result_cs;
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3x3_Construct_xZgBbnocutib2NGrHT9kpAType))]
@@ -526,11 +486,9 @@ namespace Reinterop
             inline_var_1 = *c1;
             float3 inline_var_2;
             inline_var_2 = *c2;
-            float3x3 result_cs;
             // The arguments are columns; passing rows here gives the transpose of the intended
             // matrix.
-            result_cs = new float3x3(inline_var_0, inline_var_1, inline_var_2);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float3x3(inline_var_0, inline_var_1, inline_var_2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3x3_Property_get_ItemType))]
@@ -538,17 +496,13 @@ namespace Reinterop
         {
             float3x3 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float3 result_cs;
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4_Construct_HRdOMAw1wcknBRlYiWJ61QType))]
         static unsafe void Unity_Mathematics_float4_Construct_HRdOMAw1wcknBRlYiWJ61Q(float x, float y, float z, float w, float4* pReturnValue)
         {
-            float4 result_cs;
-            result_cs = new float4(x, y, z, w);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float4(x, y, z, w);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4_Property_get_ItemType))]
@@ -556,9 +510,7 @@ namespace Reinterop
         {
             float4 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float result_cs;
-            result_cs = thiz_thiz_cs[index];
-            return result_cs;
+            return thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4x4_Construct_40mXKMXvvkbHdnVEuqJdswType))]
@@ -572,10 +524,8 @@ namespace Reinterop
             inline_var_2 = *c2;
             float4 inline_var_3;
             inline_var_3 = *c3;
-            float4x4 result_cs;
             // Columns in order, matching the double4x4 constructor above.
-            result_cs = new float4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
-            *pReturnValue = result_cs;
+            *pReturnValue = new float4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4x4_Property_get_ItemType))]
@@ -583,19 +533,15 @@ namespace Reinterop
         {
             float4x4 thiz_thiz_cs;
             thiz_thiz_cs = *thiz;
-            float4 result_cs;
-            result_cs = thiz_thiz_cs[index];
-            *pReturnValue = result_cs;
+            *pReturnValue = thiz_thiz_cs[index];
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int2_Construct_CSSfw_WOk6__K5__v8pO4eLwType))]
         static unsafe void Unity_Mathematics_int2_Construct_CSSfw_WOk6__K5__v8pO4eLw(int x, int y, int2* pReturnValue)
         {
-            int2 result_cs;
             // Integer vectors are only built here; no element read callbacks exist for them in
             // this file.
-            result_cs = new int2(x, y);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int2x2_Construct_mnOQ_opjj2StriajDwrD9gType))]
@@ -605,18 +551,14 @@ namespace Reinterop
             inline_var_0 = *c0;
             int2 inline_var_1;
             inline_var_1 = *c1;
-            int2x2 result_cs;
             // Arguments are columns, as with the floating point matrices.
-            result_cs = new int2x2(inline_var_0, inline_var_1);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int2x2(inline_var_0, inline_var_1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int3_Construct_2lzDmp63Mfw__oFMy0HdgWwType))]
         static unsafe void Unity_Mathematics_int3_Construct_2lzDmp63Mfw__oFMy0HdgWw(int x, int y, int z, int3* pReturnValue)
         {
-            int3 result_cs;
-            result_cs = new int3(x, y, z);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int3x3_Construct_A__Tj4TB5T_s22Xd4RW46FgType))]
@@ -628,17 +570,13 @@ namespace Reinterop
             inline_var_1 = *c1;
             int3 inline_var_2;
             inline_var_2 = *c2;
-            int3x3 result_cs;
-            result_cs = new int3x3(inline_var_0, inline_var_1, inline_var_2);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int3x3(inline_var_0, inline_var_1, inline_var_2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int4_Construct_ima1GH0lko9R2DnR_aRPywType))]
         static unsafe void Unity_Mathematics_int4_Construct_ima1GH0lko9R2DnR_aRPyw(int x, int y, int z, int w, int4* pReturnValue)
         {
-            int4 result_cs;
-            result_cs = new int4(x, y, z, w);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int4(x, y, z, w);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int4x4_Construct___u7bLaYK7NsvS7W3VaLQcwType))]
@@ -652,11 +590,9 @@ namespace Reinterop
             inline_var_2 = *c2;
             int4 inline_var_3;
             inline_var_3 = *c3;
-            int4x4 result_cs;
             // Each column pointer is dereferenced once, so all four must point at valid int4
             // storage for the call.
-            result_cs = new int4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
-            *pReturnValue = result_cs;
+            *pReturnValue = new int4x4(inline_var_0, inline_var_1, inline_var_2, inline_var_3);
         }
     }
 }

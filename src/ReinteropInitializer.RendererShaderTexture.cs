@@ -24,8 +24,7 @@ namespace Reinterop
         {
             // The point is copied out of the hit the caller owns. The pointer must stay valid for
             // this call only.
-            UnityEngine.Vector3 returnValue = (*thiz).point;
-            *pReturnValue = returnValue;
+            *pReturnValue = (*thiz).point;
         }
 
         /// <summary>
@@ -232,13 +231,12 @@ namespace Reinterop
         {
             // indexStart and indexCount select a range of the mesh's index buffer. The range has
             // to fit inside that buffer when the descriptor is applied to a mesh.
-            UnityEngine.Rendering.SubMeshDescriptor returnValue = new UnityEngine.Rendering.SubMeshDescriptor
+            *pReturnValue = new UnityEngine.Rendering.SubMeshDescriptor
             (
                 indexStart,
                 indexCount,
                 topology)
             ;
-            *pReturnValue = returnValue;
         }
 
         /// <summary>

@@ -109,8 +109,7 @@ namespace Reinterop
                     // Struct results are written through a caller-supplied pointer rather than
                     // returned by value, so the native side must pass writable memory of the
                     // engine's Vector3 layout.
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).forward;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).forward;
                     return;
                 }
             }
@@ -143,8 +142,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localPosition;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localPosition;
                     return;
                 }
             }
@@ -157,8 +155,7 @@ namespace Reinterop
                 {
                     // The pointer must reference memory laid out as the engine's Quaternion, four
                     // floats in x, y, z, w order.
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localRotation;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localRotation;
                     return;
                 }
             }
@@ -169,8 +166,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localScale;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localScale;
                     return;
                 }
             }
@@ -182,8 +178,7 @@ namespace Reinterop
             {
                 {
                     // The destination must hold a full 4x4 float matrix, 16 floats.
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localToWorldMatrix;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).localToWorldMatrix;
                     return;
                 }
             }
@@ -215,8 +210,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).position;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).position;
                     return;
                 }
             }
@@ -237,8 +231,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).rotation;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).rotation;
                     return;
                 }
             }
@@ -259,8 +252,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).up;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).up;
                     return;
                 }
             }
@@ -271,8 +263,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).worldToLocalMatrix;
-                    *pReturnValue = result;
+                    *pReturnValue = ((UnityEngine.Transform)ObjectHandleUtility.GetObjectFromHandle(thiz)).worldToLocalMatrix;
                     return;
                 }
             }
@@ -518,8 +509,7 @@ namespace Reinterop
             {
                 {
                     // A default Vector2 has both components zero.
-                    var result = new UnityEngine.Vector2();
-                    *pReturnValue = result;
+                    *pReturnValue = new UnityEngine.Vector2();
                     return;
                 }
             }
@@ -534,8 +524,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = UnityEngine.Vector3.forward;
-                    *pReturnValue = result;
+                    *pReturnValue = UnityEngine.Vector3.forward;
                     return;
                 }
             }
@@ -546,8 +535,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = UnityEngine.Vector3.up;
-                    *pReturnValue = result;
+                    *pReturnValue = UnityEngine.Vector3.up;
                     return;
                 }
             }
@@ -558,8 +546,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = UnityEngine.Vector3.zero;
-                    *pReturnValue = result;
+                    *pReturnValue = UnityEngine.Vector3.zero;
                     return;
                 }
             }
@@ -573,8 +560,7 @@ namespace Reinterop
             {
                 {
                     // A default Vector3 has all three components zero, the same as Vector3.zero.
-                    var result = new UnityEngine.Vector3();
-                    *pReturnValue = result;
+                    *pReturnValue = new UnityEngine.Vector3();
                     return;
                 }
             }
@@ -586,8 +572,7 @@ namespace Reinterop
             {
                 {
                     // Components are stored exactly as passed, with no normalization.
-                    var result = new UnityEngine.Vector3(x, y, z);
-                    *pReturnValue = result;
+                    *pReturnValue = new UnityEngine.Vector3(x, y, z);
                     return;
                 }
             }
@@ -603,8 +588,7 @@ namespace Reinterop
             {
                 {
                     // A default Vector4 has all four components zero.
-                    var result = new UnityEngine.Vector4();
-                    *pReturnValue = result;
+                    *pReturnValue = new UnityEngine.Vector4();
                     return;
                 }
             }
@@ -615,8 +599,7 @@ namespace Reinterop
         {
             {
                 {
-                    var result = new UnityEngine.Vector4(x, y, z, w);
-                    *pReturnValue = result;
+                    *pReturnValue = new UnityEngine.Vector4(x, y, z, w);
                     return;
                 }
             }
