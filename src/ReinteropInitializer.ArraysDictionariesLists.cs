@@ -153,10 +153,10 @@ namespace Reinterop
             var obj = (UnityEngine.GameObject[])ObjectHandleUtility.GetObjectFromHandle(thiz);
             // Reading a null slot passes null to CreateHandle; a new array starts with every slot
             // null until it is set.
-            var pReturnValueTemp = obj[index];
+            var item = obj[index];
             // Each read creates a new handle to the same GameObject, so reading the same index
             // twice gives two handles.
-            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            return ObjectHandleUtility.CreateHandle(item);
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_LengthType))]
         private static int UnityEngine_Array1dDHsbbMuLz3SLJ303fZnvQ_Property_get_Length(System.IntPtr thiz)
@@ -182,8 +182,8 @@ namespace Reinterop
         private static IntPtr UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_Item(System.IntPtr thiz, System.Int32 index)
         {
             var obj = (UnityEngine.Mesh[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
-            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            var item = obj[index];
+            return ObjectHandleUtility.CreateHandle(item);
         }
         [AOT.MonoPInvokeCallback(typeof(UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_LengthType))]
         private static int UnityEngine_Array1CcRtyDsaO9gu7QeRMIJauw_Property_get_Length(System.IntPtr thiz)
@@ -333,10 +333,10 @@ namespace Reinterop
         private static System.Byte System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_Item(System.IntPtr thiz, System.Int32 index)
         {
             var obj = (System.Boolean[])ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj[index];
+            var item = obj[index];
             // Booleans cross the boundary as a single byte, 1 for true and 0 for false, because
             // bool has no fixed size or layout across the managed and native sides.
-            return pReturnValueTemp ? (System.Byte)1 : (System.Byte)0;
+            return item ? (System.Byte)1 : (System.Byte)0;
         }
         [AOT.MonoPInvokeCallback(typeof(System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_LengthType))]
         private static int System_Array1pM548QZCUxI2wzfvPOLfWw_Property_get_Length(System.IntPtr thiz)
@@ -404,8 +404,8 @@ namespace Reinterop
             var obj = (System.Collections.Generic.Dictionary<string, System.String>)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // GetEnumerator returns a struct, which is boxed into the handle; MoveNext and Current
             // must be called through this handle so they all work on the same boxed state.
-            var pReturnValueTemp = obj.GetEnumerator();
-            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            var enumerator = obj.GetEnumerator();
+            return ObjectHandleUtility.CreateHandle(enumerator);
         }
         /// <summary>
         /// Returns 1 while the enumerator is positioned on an entry and 0 once the dictionary is
@@ -420,10 +420,10 @@ namespace Reinterop
             // without it every call would restart from the same position and the loop would never
             // end.
             var obj = (System.Collections.Generic.Dictionary<string, System.String>.Enumerator)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj.MoveNext();
-            var pReturnValue = pReturnValueTemp ? (System.Byte)1 : (System.Byte)0;
+            var moved = obj.MoveNext();
+            var returnValue = moved ? (System.Byte)1 : (System.Byte)0;
             ObjectHandleUtility.ResetHandleObject(thiz, obj);
-            return pReturnValue;
+            return returnValue;
         }
         [AOT.MonoPInvokeCallback(typeof(System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_Property_get_CurrentType))]
         private static System.IntPtr System_Collections_Generic_Enumerator1B2M2Y8AsgTpgAmY7PhCfg_Property_get_Current(System.IntPtr thiz)
@@ -432,13 +432,13 @@ namespace Reinterop
             // below so that every enumerator callback leaves the handle holding the latest struct
             // state.
             var obj = (System.Collections.Generic.Dictionary<string, System.String>.Enumerator)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj.Current;
+            var current = obj.Current;
             // Current is a KeyValuePair struct, so the new handle holds a boxed snapshot of this
             // entry. Later MoveNext calls do not change it, and the caller reads Key and Value
             // through that snapshot handle.
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            var returnValue = ObjectHandleUtility.CreateHandle(current);
             ObjectHandleUtility.ResetHandleObject(thiz, obj);
-            return pReturnValue;
+            return returnValue;
         }
         [AOT.MonoPInvokeCallback(typeof(System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_KeyType))]
         private static System.IntPtr System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_Key(System.IntPtr thiz)
@@ -447,21 +447,21 @@ namespace Reinterop
             // the copy is written back after reading to keep the same pattern as the enumerator
             // callbacks.
             var obj = (System.Collections.Generic.KeyValuePair<string, System.String>)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj.Key;
+            var key = obj.Key;
             // Key is a string reference, so the native side gets a fresh handle to it. Each call
             // creates another handle, so repeated reads yield separate handles to the same string.
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            var returnValue = ObjectHandleUtility.CreateHandle(key);
             ObjectHandleUtility.ResetHandleObject(thiz, obj);
-            return pReturnValue;
+            return returnValue;
         }
         [AOT.MonoPInvokeCallback(typeof(System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_ValueType))]
         private static System.IntPtr System_Collections_Generic_KeyValuePair5Hx6c0Eu2sl__zevLSSpjKA_Property_get_Value(System.IntPtr thiz)
         {
             var obj = (System.Collections.Generic.KeyValuePair<string, System.String>)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var pReturnValueTemp = obj.Value;
-            var pReturnValue = ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            var value = obj.Value;
+            var returnValue = ObjectHandleUtility.CreateHandle(value);
             ObjectHandleUtility.ResetHandleObject(thiz, obj);
-            return pReturnValue;
+            return returnValue;
         }
         /// <summary>
         /// Count is the number of polygons in the list, not its capacity.
@@ -478,10 +478,10 @@ namespace Reinterop
             var obj = (System.Collections.Generic.List<BelsadexForUnity.BelsadexCartographicPolygon>)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // Indexing a List checks against Count, so an index equal to Count throws
             // ArgumentOutOfRangeException even when the capacity is larger.
-            var pReturnValueTemp = obj[index];
+            var item = obj[index];
             // Each read hands out a new handle to the polygon object held in the list, which
             // remains shared with the list.
-            return ObjectHandleUtility.CreateHandle(pReturnValueTemp);
+            return ObjectHandleUtility.CreateHandle(item);
         }
     }
 }
