@@ -1,11 +1,9 @@
 using System;
-using System.Runtime.InteropServices;
 using UnityEngine;
 using AOT;
 using BelsadexForUnity;
 using System.Collections.Generic;
 using Unity.Mathematics;
-using UnityEngine.Networking;
 
 namespace Reinterop
 {
