@@ -317,13 +317,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2x2_Construct_N2UNoIlt5DjPRS7f8weqIAType))]
         static unsafe void Unity_Mathematics_double2x2_Construct_N2UNoIlt5DjPRS7f8weqIA(double2* c0, double2* c1, double2x2* pReturnValue)
         {
-            double2 column0;
-            column0 = *c0;
-            double2 column1;
-            column1 = *c1;
             // Arguments are column vectors, not rows: c0 becomes the first column, so element
             // [1][0] of the matrix is c1.x.
-            *pReturnValue = new double2x2(column0, column1);
+            *pReturnValue = new double2x2(*c0, *c1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double2x2_Property_get_ItemType))]
@@ -361,15 +357,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3x3_Construct_qgf8OQh32bnPxjj_codUtgType))]
         static unsafe void Unity_Mathematics_double3x3_Construct_qgf8OQh32bnPxjj_codUtg(double3* c0, double3* c1, double3* c2, double3x3* pReturnValue)
         {
-            double3 column0;
-            column0 = *c0;
-            double3 column1;
-            column1 = *c1;
-            double3 column2;
-            column2 = *c2;
             // The three pointers are read once each and copied before construction, so the caller
             // may reuse that storage after the call returns.
-            *pReturnValue = new double3x3(column0, column1, column2);
+            *pReturnValue = new double3x3(*c0, *c1, *c2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double3x3_Property_get_ItemType))]
@@ -407,17 +397,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4x4_Construct_Y_Piywi9K91QLK9aeVlq1wType))]
         static unsafe void Unity_Mathematics_double4x4_Construct_Y_Piywi9K91QLK9aeVlq1w(double4* c0, double4* c1, double4* c2, double4* c3, double4x4* pReturnValue)
         {
-            double4 column0;
-            column0 = *c0;
-            double4 column1;
-            column1 = *c1;
-            double4 column2;
-            column2 = *c2;
-            double4 column3;
-            column3 = *c3;
             // Columns are given in order, so for an affine transform the translation belongs in
             // c3, the last column.
-            *pReturnValue = new double4x4(column0, column1, column2, column3);
+            *pReturnValue = new double4x4(*c0, *c1, *c2, *c3);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_double4x4_Property_get_ItemType))]
@@ -447,12 +429,8 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2x2_Construct_nD6FhZgoOnVALNm4NoUCeQType))]
         static unsafe void Unity_Mathematics_float2x2_Construct_nD6FhZgoOnVALNm4NoUCeQ(float2* c0, float2* c1, float2x2* pReturnValue)
         {
-            float2 column0;
-            column0 = *c0;
-            float2 column1;
-            column1 = *c1;
             // As with the double form, the two arguments are columns of the matrix.
-            *pReturnValue = new float2x2(column0, column1);
+            *pReturnValue = new float2x2(*c0, *c1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float2x2_Property_get_ItemType))]
@@ -480,15 +458,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3x3_Construct_xZgBbnocutib2NGrHT9kpAType))]
         static unsafe void Unity_Mathematics_float3x3_Construct_xZgBbnocutib2NGrHT9kpA(float3* c0, float3* c1, float3* c2, float3x3* pReturnValue)
         {
-            float3 column0;
-            column0 = *c0;
-            float3 column1;
-            column1 = *c1;
-            float3 column2;
-            column2 = *c2;
             // The arguments are columns; passing rows here gives the transpose of the intended
             // matrix.
-            *pReturnValue = new float3x3(column0, column1, column2);
+            *pReturnValue = new float3x3(*c0, *c1, *c2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float3x3_Property_get_ItemType))]
@@ -516,16 +488,8 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4x4_Construct_40mXKMXvvkbHdnVEuqJdswType))]
         static unsafe void Unity_Mathematics_float4x4_Construct_40mXKMXvvkbHdnVEuqJdsw(float4* c0, float4* c1, float4* c2, float4* c3, float4x4* pReturnValue)
         {
-            float4 column0;
-            column0 = *c0;
-            float4 column1;
-            column1 = *c1;
-            float4 column2;
-            column2 = *c2;
-            float4 column3;
-            column3 = *c3;
             // Columns in order, matching the double4x4 constructor above.
-            *pReturnValue = new float4x4(column0, column1, column2, column3);
+            *pReturnValue = new float4x4(*c0, *c1, *c2, *c3);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_float4x4_Property_get_ItemType))]
@@ -547,12 +511,8 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int2x2_Construct_mnOQ_opjj2StriajDwrD9gType))]
         static unsafe void Unity_Mathematics_int2x2_Construct_mnOQ_opjj2StriajDwrD9g(int2* c0, int2* c1, int2x2* pReturnValue)
         {
-            int2 column0;
-            column0 = *c0;
-            int2 column1;
-            column1 = *c1;
             // Arguments are columns, as with the floating point matrices.
-            *pReturnValue = new int2x2(column0, column1);
+            *pReturnValue = new int2x2(*c0, *c1);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int3_Construct_2lzDmp63Mfw__oFMy0HdgWwType))]
@@ -564,13 +524,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int3x3_Construct_A__Tj4TB5T_s22Xd4RW46FgType))]
         static unsafe void Unity_Mathematics_int3x3_Construct_A__Tj4TB5T_s22Xd4RW46Fg(int3* c0, int3* c1, int3* c2, int3x3* pReturnValue)
         {
-            int3 column0;
-            column0 = *c0;
-            int3 column1;
-            column1 = *c1;
-            int3 column2;
-            column2 = *c2;
-            *pReturnValue = new int3x3(column0, column1, column2);
+            *pReturnValue = new int3x3(*c0, *c1, *c2);
         }
 
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int4_Construct_ima1GH0lko9R2DnR_aRPywType))]
@@ -582,17 +536,9 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(Unity_Mathematics_int4x4_Construct___u7bLaYK7NsvS7W3VaLQcwType))]
         static unsafe void Unity_Mathematics_int4x4_Construct___u7bLaYK7NsvS7W3VaLQcw(int4* c0, int4* c1, int4* c2, int4* c3, int4x4* pReturnValue)
         {
-            int4 column0;
-            column0 = *c0;
-            int4 column1;
-            column1 = *c1;
-            int4 column2;
-            column2 = *c2;
-            int4 column3;
-            column3 = *c3;
             // Each column pointer is dereferenced once, so all four must point at valid int4
             // storage for the call.
-            *pReturnValue = new int4x4(column0, column1, column2, column3);
+            *pReturnValue = new int4x4(*c0, *c1, *c2, *c3);
         }
     }
 }
