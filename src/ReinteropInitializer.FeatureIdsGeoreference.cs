@@ -33,11 +33,9 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_featureCount(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdAttribute)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.featureCount;
             // The property value is widened to Int64, so native code always receives a 64-bit
             // count whatever the property's own integer type is.
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.featureCount;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_labelType))]
@@ -65,30 +63,25 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_nullFeatureId(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdAttribute)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.nullFeatureId;
             // The value is widened to Int64, so the null feature ID travels as 64 bits on every
             // platform.
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.nullFeatureId;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_propertyTableIndexType))]
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_propertyTableIndex(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdAttribute)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.propertyTableIndex;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.propertyTableIndex;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_statusType))]
         private static global::BelsadexForUnity.BelsadexFeatureIdAttributeStatus BelsadexForUnity_BelsadexFeatureIdAttribute_Property_get_status(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdAttribute)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.status;
             // The enum is returned directly, so the native side must use the same underlying
             // integer type and values for BelsadexFeatureIdAttributeStatus.
-            return result;
+            return __this__.status;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdAttribute_Property_set_featureCountType))]
@@ -169,9 +162,7 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdSet_Property_get_featureCount(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdSet)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.featureCount;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.featureCount;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdSet_Property_get_labelType))]
@@ -186,18 +177,14 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdSet_Property_get_nullFeatureId(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdSet)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.nullFeatureId;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.nullFeatureId;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdSet_Property_get_propertyTableIndexType))]
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdSet_Property_get_propertyTableIndex(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdSet)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.propertyTableIndex;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.propertyTableIndex;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdSet_Property_set_featureCountType))]
@@ -257,9 +244,7 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_featureCount(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdTexture)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.featureCount;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.featureCount;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_labelType))]
@@ -284,26 +269,21 @@ namespace Reinterop
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_nullFeatureId(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdTexture)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.nullFeatureId;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.nullFeatureId;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_propertyTableIndexType))]
         private static global::System.Int64 BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_propertyTableIndex(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdTexture)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.propertyTableIndex;
-            global::System.Int64 returnValue = result;
-            return returnValue;
+            return __this__.propertyTableIndex;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_statusType))]
         private static global::BelsadexForUnity.BelsadexFeatureIdTextureStatus BelsadexForUnity_BelsadexFeatureIdTexture_Property_get_status(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexFeatureIdTexture)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.status;
-            return result;
+            return __this__.status;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexFeatureIdTexture_Property_set_featureCountType))]
@@ -377,9 +357,7 @@ namespace Reinterop
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // The instance ID is the Unity object's identifier for this session. It lets native
             // code tell georeference objects apart without comparing handles.
-            var result = __this__.GetInstanceID();
-            global::System.Int32 returnValue = result;
-            return returnValue;
+            return __this__.GetInstanceID();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_CallMoveOrigin_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -454,35 +432,28 @@ namespace Reinterop
             // The matrix is written through a caller-supplied pointer instead of being returned by
             // value. The native caller must pass writable memory large enough for one double4x4,
             // which is sixteen doubles or 128 bytes.
-            var result = __this__.ecefToLocalMatrix;
-            *pReturnValue = result;
+            *pReturnValue = __this__.ecefToLocalMatrix;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_ecefXType))]
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefX(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.ecefX;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.ecefX;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_ecefYType))]
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefY(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.ecefY;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.ecefY;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_ecefZType))]
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_ecefZ(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.ecefZ;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.ecefZ;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_enabledType))]
@@ -510,37 +481,30 @@ namespace Reinterop
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_height(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.height;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.height;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_hideFlagsType))]
         private static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexGeoreference_Property_get_hideFlags(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.hideFlags;
             // The flags are returned as the HideFlags enum, so the native side must use the same
             // bit values.
-            return result;
+            return __this__.hideFlags;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_latitudeType))]
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_latitude(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.latitude;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.latitude;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_longitudeType))]
         private static global::System.Double BelsadexForUnity_BelsadexGeoreference_Property_get_longitude(global::System.IntPtr thiz)
         {
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
-            var result = __this__.longitude;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.longitude;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_nameType))]
@@ -569,8 +533,7 @@ namespace Reinterop
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // This returns the enum unchanged. The native definition of
             // BelsadexGeoreferenceOriginAuthority must keep the same member values.
-            var result = __this__.originAuthority;
-            return result;
+            return __this__.originAuthority;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_scaleType))]
@@ -579,9 +542,7 @@ namespace Reinterop
             var __this__ = (global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz);
             // The scale is returned as a double with no conversion. Zero or negative values pass
             // through unchanged.
-            var result = __this__.scale;
-            global::System.Double returnValue = result;
-            return returnValue;
+            return __this__.scale;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_get_transformType))]

@@ -121,15 +121,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalPositionType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalPosition(System.IntPtr thiz, global::UnityEngine.Vector3* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalPosition;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalPosition;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalRotationType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalRotation(System.IntPtr thiz, global::UnityEngine.Quaternion* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalRotation;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalRotation;
         }
 
         /// <summary>
@@ -149,8 +147,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalScaleType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__lastLocalScale(System.IntPtr thiz, global::UnityEngine.Vector3* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalScale;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._lastLocalScale;
         }
 
         /// <summary>
@@ -161,8 +158,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Field_get__localToGlobeFixedMatrixType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Field_get__localToGlobeFixedMatrix(System.IntPtr thiz, global::Unity.Mathematics.double4x4* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._localToGlobeFixedMatrix;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz))._localToGlobeFixedMatrix;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Field_get__localToGlobeFixedMatrixIsValidType))]
@@ -279,15 +275,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_localToGlobeFixedMatrixType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_localToGlobeFixedMatrix(System.IntPtr thiz, global::Unity.Mathematics.double4x4* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).localToGlobeFixedMatrix;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).localToGlobeFixedMatrix;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_longitudeLatitudeHeightType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_longitudeLatitudeHeight(System.IntPtr thiz, global::Unity.Mathematics.double3* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).longitudeLatitudeHeight;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).longitudeLatitudeHeight;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_nameType))]
@@ -299,8 +293,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_positionGlobeFixedType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_get_positionGlobeFixed(System.IntPtr thiz, global::Unity.Mathematics.double3* pReturnValue)
         {
-            var returnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).positionGlobeFixed;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).positionGlobeFixed;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_transformType))]
@@ -376,8 +369,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat2x2_Construct_FoRlw9gqeGSV1ZBPJBNk9gType))]
         private static void BelsadexForUnity_BelsadexIntMat2x2_Construct_FoRlw9gqeGSV1ZBPJBNk9g(global::BelsadexForUnity.BelsadexIntVec2* v0, global::BelsadexForUnity.BelsadexIntVec2* v1, global::BelsadexForUnity.BelsadexIntMat2x2* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntMat2x2(*v0, *v1);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntMat2x2(*v0, *v1);
         }
 
         /// <summary>
@@ -387,15 +379,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat2x2_Property_get_ItemType))]
         private static void BelsadexForUnity_BelsadexIntMat2x2_Property_get_Item(global::BelsadexForUnity.BelsadexIntMat2x2* thiz, int index, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue)
         {
-            var returnValue = (*thiz)[index];
-            *pReturnValue = returnValue;
+            *pReturnValue = (*thiz)[index];
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat3x3_Construct_tv5P8Gb7SQuNjwU2Vh0zRwType))]
         private static void BelsadexForUnity_BelsadexIntMat3x3_Construct_tv5P8Gb7SQuNjwU2Vh0zRw(global::BelsadexForUnity.BelsadexIntVec3* v0, global::BelsadexForUnity.BelsadexIntVec3* v1, global::BelsadexForUnity.BelsadexIntVec3* v2, global::BelsadexForUnity.BelsadexIntMat3x3* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntMat3x3(*v0, *v1, *v2);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntMat3x3(*v0, *v1, *v2);
         }
 
         /// <summary>
@@ -405,8 +395,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat3x3_Property_get_ItemType))]
         private static void BelsadexForUnity_BelsadexIntMat3x3_Property_get_Item(global::BelsadexForUnity.BelsadexIntMat3x3* thiz, int index, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue)
         {
-            var returnValue = (*thiz)[index];
-            *pReturnValue = returnValue;
+            *pReturnValue = (*thiz)[index];
         }
 
         /// <summary>
@@ -416,15 +405,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat4x4_Construct_1oaleqFQUQx5j2RbOSvw3wType))]
         private static void BelsadexForUnity_BelsadexIntMat4x4_Construct_1oaleqFQUQx5j2RbOSvw3w(global::BelsadexForUnity.BelsadexIntVec4* v0, global::BelsadexForUnity.BelsadexIntVec4* v1, global::BelsadexForUnity.BelsadexIntVec4* v2, global::BelsadexForUnity.BelsadexIntVec4* v3, global::BelsadexForUnity.BelsadexIntMat4x4* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntMat4x4(*v0, *v1, *v2, *v3);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntMat4x4(*v0, *v1, *v2, *v3);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntMat4x4_Property_get_ItemType))]
         private static void BelsadexForUnity_BelsadexIntMat4x4_Property_get_Item(global::BelsadexForUnity.BelsadexIntMat4x4* thiz, int index, global::BelsadexForUnity.BelsadexIntVec4* pReturnValue)
         {
-            var returnValue = (*thiz)[index];
-            *pReturnValue = returnValue;
+            *pReturnValue = (*thiz)[index];
         }
 
         /// <summary>
@@ -435,29 +422,25 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec2_Construct_CSSfw_WOk6__K5__v8pO4eLwType))]
         private static void BelsadexForUnity_BelsadexIntVec2_Construct_CSSfw_WOk6__K5__v8pO4eLw(int x, int y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec2_Construct_dZv0kAenH9__iFQ8xBVdqfQType))]
         private static void BelsadexForUnity_BelsadexIntVec2_Construct_dZv0kAenH9__iFQ8xBVdqfQ(short x, short y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec2_Construct_iC__gCkOnQfbe6NMbdvLiGgType))]
         private static void BelsadexForUnity_BelsadexIntVec2_Construct_iC__gCkOnQfbe6NMbdvLiGg(sbyte x, sbyte y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec2_Construct_tS0EQwQ6_Z2EVvmR2x05HgType))]
         private static void BelsadexForUnity_BelsadexIntVec2_Construct_tS0EQwQ6_Z2EVvmR2x05Hg(long x, long y, global::BelsadexForUnity.BelsadexIntVec2* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec2(x, y);
         }
 
         /// <summary>
@@ -469,8 +452,7 @@ namespace Reinterop
         private static long BelsadexForUnity_BelsadexIntVec2_Property_get_Item(global::BelsadexForUnity.BelsadexIntVec2* thiz, int index)
         {
             // Index bounds are checked only by the BelsadexIntVec2 indexer.
-            var returnValue = (*thiz)[index];
-            return returnValue;
+            return (*thiz)[index];
         }
 
         /// <summary>
@@ -480,29 +462,25 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec3_Construct_2lzDmp63Mfw__oFMy0HdgWwType))]
         private static void BelsadexForUnity_BelsadexIntVec3_Construct_2lzDmp63Mfw__oFMy0HdgWw(int x, int y, int z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec3_Construct_8bShh4o97BtgzpoxMAXY5gType))]
         private static void BelsadexForUnity_BelsadexIntVec3_Construct_8bShh4o97BtgzpoxMAXY5g(long x, long y, long z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec3_Construct_cAgWTHR8SgDZQ7UniQULbgType))]
         private static void BelsadexForUnity_BelsadexIntVec3_Construct_cAgWTHR8SgDZQ7UniQULbg(short x, short y, short z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec3_Construct_luE9S3oIPaPU1lLegMPAPAType))]
         private static void BelsadexForUnity_BelsadexIntVec3_Construct_luE9S3oIPaPU1lLegMPAPA(sbyte x, sbyte y, sbyte z, global::BelsadexForUnity.BelsadexIntVec3* pReturnValue)
         {
-            var returnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
-            *pReturnValue = returnValue;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexIntVec3(x, y, z);
         }
 
         /// <summary>
@@ -512,8 +490,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec3_Property_get_ItemType))]
         private static long BelsadexForUnity_BelsadexIntVec3_Property_get_Item(global::BelsadexForUnity.BelsadexIntVec3* thiz, int index)
         {
-            var returnValue = (*thiz)[index];
-            return returnValue;
+            return (*thiz)[index];
         }
     }
 }

@@ -25,8 +25,7 @@ namespace Reinterop {
 			// The result is written through a pointer that the native caller supplies, so the
 			// caller owns that storage and it must be valid for one BelsadexIntVec4. Nothing is
 			// allocated on the managed side.
-			var returnValue_ = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
-			*pReturnValue = returnValue_;
+			*pReturnValue = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec4_Construct_ima1GH0lko9R2DnR_aRPywType))]
 		static unsafe void BelsadexForUnity_BelsadexIntVec4_Construct_ima1GH0lko9R2DnR_aRPyw(
@@ -36,8 +35,7 @@ namespace Reinterop {
 			int w,
 			global::BelsadexForUnity.BelsadexIntVec4* pReturnValue)
 		{
-			var returnValue_ = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
-			*pReturnValue = returnValue_;
+			*pReturnValue = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec4_Construct_KoW6Dv__2RVyEhBpX4dwRwwType))]
 		static unsafe void BelsadexForUnity_BelsadexIntVec4_Construct_KoW6Dv__2RVyEhBpX4dwRww(
@@ -47,8 +45,7 @@ namespace Reinterop {
 			long w,
 			global::BelsadexForUnity.BelsadexIntVec4* pReturnValue)
 		{
-			var returnValue_ = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
-			*pReturnValue = returnValue_;
+			*pReturnValue = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIntVec4_Construct_yhJRKUizUTWOe_SY6NdeKQType))]
 		static unsafe void BelsadexForUnity_BelsadexIntVec4_Construct_yhJRKUizUTWOe_SY6NdeKQ(
@@ -58,8 +55,7 @@ namespace Reinterop {
 			short w,
 			global::BelsadexForUnity.BelsadexIntVec4* pReturnValue)
 		{
-			var returnValue_ = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
-			*pReturnValue = returnValue_;
+			*pReturnValue = new global::BelsadexForUnity.BelsadexIntVec4(x, y, z, w);
 		}
 		/// <summary>
 		/// The value is read straight through the native pointer, so thiz must point at a live
@@ -71,8 +67,7 @@ namespace Reinterop {
 			global::BelsadexForUnity.BelsadexIntVec4* thiz,
 			int index)
 		{
-			var returnValue_ = (*thiz)[index];
-			return returnValue_;
+			return (*thiz)[index];
 		}
 		/// <summary>
 		/// Every callback taking nint thiz treats it as an object handle. The cast throws
@@ -112,8 +107,7 @@ namespace Reinterop {
 		{
 			// The upcast selects UnityEngine.Object.GetInstanceID. The id identifies this object
 			// only for the current session.
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
-			return returnValue_;
+			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -124,8 +118,7 @@ namespace Reinterop {
 			// not plain reference equality. Under that operator a destroyed object compares equal
 			// to null. Booleans cross the boundary as a byte, 1 for true and 0 for false.
 			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -135,8 +128,7 @@ namespace Reinterop {
 			// Uses Unity's overloaded != for the same reason as the equality callback above, so
 			// destroyed objects are treated as null here too.
 			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfg(
@@ -163,8 +155,7 @@ namespace Reinterop {
 			// The upcast to Behaviour reaches the enabled flag. The bool is flattened to 1 or 0
 			// because a managed bool has no fixed native layout.
 			var returnValue__native = ((global::UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled;
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObjectType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObject(
@@ -178,8 +169,7 @@ namespace Reinterop {
 			nint thiz)
 		{
 			// HideFlags is an enum, so it passes by value with no handle.
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
-			return returnValue_;
+			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAccessTokenType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAccessToken(
@@ -194,8 +184,7 @@ namespace Reinterop {
 		static long BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAssetID(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAssetID;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAssetID;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionServerType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionServer(
@@ -215,22 +204,19 @@ namespace Reinterop {
 		static float BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumScreenSpaceError(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumSimultaneousTileLoadsType))]
 		static int BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumSimultaneousTileLoads(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumTextureSizeType))]
 		static int BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumTextureSize(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_nameType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_name(
@@ -254,8 +240,7 @@ namespace Reinterop {
 			nint thiz)
 		{
 			var returnValue__native = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen;
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_subTileCacheBytesType))]
 		static long BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_subTileCacheBytes(
@@ -263,8 +248,7 @@ namespace Reinterop {
 		{
 			// The byte count travels as a 64-bit long, so native code receives it without
 			// narrowing.
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_transformType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_transform(
@@ -378,8 +362,7 @@ namespace Reinterop {
 		static int BelsadexForUnity_BelsadexIonServer_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
-			return returnValue_;
+			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonServer_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -389,8 +372,7 @@ namespace Reinterop {
 			// Again uses Unity's overloaded == through UnityEngine.Object, so a destroyed server
 			// compares equal to null.
 			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonServer_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -398,8 +380,7 @@ namespace Reinterop {
 			nint y)
 		{
 			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			var returnValue__backing = returnValue__native ? (byte) 1 : (byte) 0;
-			return returnValue__backing;
+			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		/// <summary>
 		/// The members reached from here on are fields rather than properties, so each get and set
@@ -432,8 +413,7 @@ namespace Reinterop {
 		{
 			// oauth2ApplicationID is a long and passes by value, unlike the string fields, which
 			// cross as handles.
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).oauth2ApplicationID;
-			return returnValue_;
+			return ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).oauth2ApplicationID;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_get_serverUrlType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_serverUrl(
@@ -506,8 +486,7 @@ namespace Reinterop {
 		static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexIonServer_Property_get_hideFlags(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
-			return returnValue_;
+			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_get_nameType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Property_get_name(

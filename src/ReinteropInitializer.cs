@@ -24,9 +24,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTile_Construct_1B2M2Y8AsgTpgAmY7PhCfg() {
             // Every call creates a new handle for a new tile. The native caller holds that handle
             // and is responsible for releasing it, otherwise the tile stays reachable.
-            var returnValue = ObjectHandleUtility.CreateHandle(new global::BelsadexForUnity.Belsadex3DTile());
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(new global::BelsadexForUnity.Belsadex3DTile());
         }
 
         /// <summary>
@@ -37,17 +35,14 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTile_Field_get__pTile(IntPtr thiz) {
             // _pTile is returned as the raw pointer value, not through CreateHandle. The native
             // side gets back the same address it stored with the matching setter.
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._pTile;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._pTile;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTile_Field_get__transformType))]
         static unsafe void BelsadexForUnity_Belsadex3DTile_Field_get__transform(IntPtr thiz, Unity.Mathematics.double4x4* pReturnValue) {
             // The matrix is copied into storage supplied by the caller. pReturnValue must point at
             // writable room for a full double4x4, sixteen doubles or 128 bytes.
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._transform;
-            *pReturnValue = returnValue;
+            *pReturnValue = ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._transform;
         }
 
         /// <summary>
@@ -89,18 +84,14 @@ namespace Reinterop
             // GetComponent only looks on the tileset's own GameObject. When no
             // BelsadexPrimitiveFeatures is attached, Unity returns null, and that null is what
             // gets wrapped in the handle.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static unsafe int BelsadexForUnity_Belsadex3DTileset_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz) {
             // The instance ID is unique among live objects for the current session. It is not
             // stable across sessions, so it must not be stored as a lasting identity.
-            var returnValue = ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
-
-            return returnValue;
+            return ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
@@ -136,18 +127,14 @@ namespace Reinterop
             // The routine handle must resolve to an IEnumerator. The Coroutine that comes back is
             // wrapped in a new handle, which the caller needs if it wants to stop this coroutine
             // later.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((global::System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine)));
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((global::System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine)));
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Construct_1B2M2Y8AsgTpgAmY7PhCfg() {
             // Like the tile constructor, this returns a fresh handle on every call. Two calls
             // never share one tileset.
-            var returnValue = ObjectHandleUtility.CreateHandle(new global::BelsadexForUnity.Belsadex3DTileset());
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(new global::BelsadexForUnity.Belsadex3DTileset());
         }
 
         /// <summary>
@@ -166,9 +153,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_culledScreenSpaceErrorType))]
         static unsafe float BelsadexForUnity_Belsadex3DTileset_Property_get_culledScreenSpaceError(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).culledScreenSpaceError;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).culledScreenSpaceError;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_enabledType))]
@@ -207,9 +192,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_gameObject(IntPtr thiz) {
             // The handle wraps the GameObject that owns this tileset component, not the tileset
             // itself.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_generateSmoothNormalsType))]
@@ -224,18 +207,14 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_hideFlagsType))]
         static unsafe UnityEngine.HideFlags BelsadexForUnity_Belsadex3DTileset_Property_get_hideFlags(IntPtr thiz) {
-            var returnValue = ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
-
-            return returnValue;
+            return ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_ionAccessTokenType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_ionAccessToken(IntPtr thiz) {
             // The access token string is wrapped in a new handle on each read. Repeated reads give
             // separate handles that each need releasing.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAccessToken);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAccessToken);
         }
 
         /// <summary>
@@ -243,18 +222,14 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_ionAssetIDType))]
         static unsafe long BelsadexForUnity_Belsadex3DTileset_Property_get_ionAssetID(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAssetID;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAssetID;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_ionServerType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_ionServer(IntPtr thiz) {
             // The server object is returned through a handle, not copied, so changes made through
             // it are seen by the tileset.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionServer);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionServer);
         }
 
         /// <summary>
@@ -263,9 +238,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_loadingDescendantLimitType))]
         static unsafe uint BelsadexForUnity_Belsadex3DTileset_Property_get_loadingDescendantLimit(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).loadingDescendantLimit;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).loadingDescendantLimit;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_logSelectionStatsType))]
@@ -279,9 +252,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_maximumCachedBytesType))]
         static unsafe long BelsadexForUnity_Belsadex3DTileset_Property_get_maximumCachedBytes(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumCachedBytes;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumCachedBytes;
         }
 
         /// <summary>
@@ -289,9 +260,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_maximumScreenSpaceErrorType))]
         static unsafe float BelsadexForUnity_Belsadex3DTileset_Property_get_maximumScreenSpaceError(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
         }
 
         /// <summary>
@@ -299,18 +268,14 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_maximumSimultaneousTileLoadsType))]
         static unsafe uint BelsadexForUnity_Belsadex3DTileset_Property_get_maximumSimultaneousTileLoads(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_nameType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_name(IntPtr thiz) {
             // name lives on UnityEngine.Object, hence the cast. Every read creates a new string
             // handle.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_NativeImplementationType))]
@@ -331,9 +296,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_opaqueMaterial(IntPtr thiz) {
             // The material handle refers to the shared Material object. Changes made through it
             // affect every user of that material.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).opaqueMaterial);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).opaqueMaterial);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_preloadAncestorsType))]
@@ -381,18 +344,14 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_tilesetSourceType))]
         static unsafe BelsadexForUnity.BelsadexDataSource BelsadexForUnity_Belsadex3DTileset_Property_get_tilesetSource(IntPtr thiz) {
-            var returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).tilesetSource;
-
-            return returnValue;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).tilesetSource;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_transformType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_transform(IntPtr thiz) {
             // The Transform belongs to the tileset's GameObject. It is wrapped in a new handle on
             // each call.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_updateInEditorType))]
@@ -405,9 +364,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_url(IntPtr thiz) {
             // The URL is passed as a string handle in the same way as the access token, one new
             // handle per call.
-            var returnValue = ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).url);
-
-            return returnValue;
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).url);
         }
 
         /// <summary>
