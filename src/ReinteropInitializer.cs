@@ -51,7 +51,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTile_Field_set__pTileType))]
         static unsafe void BelsadexForUnity_Belsadex3DTile_Field_set__pTile(IntPtr thiz, IntPtr value) {
-            ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._pTile = (IntPtr)value;
+            ((global::BelsadexForUnity.Belsadex3DTile)ObjectHandleUtility.GetObjectFromHandle(thiz))._pTile = value;
         }
 
         /// <summary>
