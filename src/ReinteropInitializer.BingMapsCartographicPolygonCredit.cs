@@ -123,7 +123,7 @@ namespace Reinterop
             // Looks up the BelsadexPrimitiveFeatures component on the overlay's GameObject. When
             // none is attached, GetComponent yields a null result and the returned handle wraps
             // that null.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -131,9 +131,9 @@ namespace Reinterop
             IntPtr thiz
         )
         {
-            // Instance IDs are returned directly as int; the cast through UnityEngine.Object
-            // reaches the base method.
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+            // Instance IDs are returned directly as int; GetInstanceID is the base method on
+            // UnityEngine.Object.
+            return ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
@@ -196,7 +196,7 @@ namespace Reinterop
         {
             // Booleans leave as a byte, 1 for true and 0 for false, matching the nonzero test used
             // by the setters.
-            return (((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled) ? (byte)1 : (byte)0;
+            return (((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled) ? (byte)1 : (byte)0;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_get_gameObjectType))]
@@ -205,7 +205,7 @@ namespace Reinterop
         )
         {
             // The GameObject is returned wrapped in a new handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_get_hideFlagsType))]
@@ -214,7 +214,7 @@ namespace Reinterop
         )
         {
             // HideFlags crosses as its enum value with no conversion.
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_get_mapStyleType))]
@@ -268,7 +268,7 @@ namespace Reinterop
         )
         {
             // The Unity object name is returned as a new string handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_get_NativeImplementationType))]
@@ -279,7 +279,7 @@ namespace Reinterop
             // Returns the raw pointer held by the SafeHandle instead of a managed handle. No
             // reference count is added, so the pointer stays valid only while the overlay keeps
             // its NativeImplementation alive and undisposed.
-            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).NativeImplementation).DangerousGetHandle();
+            return ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).NativeImplementation.DangerousGetHandle();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_get_showCreditsOnScreenType))]
@@ -307,7 +307,7 @@ namespace Reinterop
         )
         {
             // The Transform is returned as a new handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_bingMapsKeyType))]
@@ -325,7 +325,7 @@ namespace Reinterop
             byte value
         )
         {
-            ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value > 0;
+            ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value > 0;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_hideFlagsType))]
@@ -334,7 +334,7 @@ namespace Reinterop
             global::UnityEngine.HideFlags value
         )
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_mapStyleType))]
@@ -388,7 +388,7 @@ namespace Reinterop
             IntPtr value
         )
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexBingMapsRasterOverlay)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexBingMapsRasterOverlay_Property_set_showCreditsOnScreenType))]
@@ -428,7 +428,7 @@ namespace Reinterop
         {
             // Same component lookup as for the raster overlay; a missing component produces a
             // handle to null, so the native side must check it.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -436,7 +436,7 @@ namespace Reinterop
             IntPtr thiz
         )
         {
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
@@ -478,7 +478,7 @@ namespace Reinterop
         )
         {
             // Encodes the Behaviour.enabled flag as 1 or 0.
-            return (((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled) ? (byte)1 : (byte)0;
+            return (((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled) ? (byte)1 : (byte)0;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_get_gameObjectType))]
@@ -487,7 +487,7 @@ namespace Reinterop
         )
         {
             // Returns the polygon's GameObject as a new handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_get_hideFlagsType))]
@@ -496,7 +496,7 @@ namespace Reinterop
         )
         {
             // HideFlags is returned by value.
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_get_nameType))]
@@ -505,7 +505,7 @@ namespace Reinterop
         )
         {
             // Returns the name as a new string handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_get_transformType))]
@@ -514,7 +514,7 @@ namespace Reinterop
         )
         {
             // Returns the polygon's Transform as a new handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_set_enabledType))]
@@ -523,7 +523,7 @@ namespace Reinterop
             byte value
         )
         {
-            ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value > 0;
+            ((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value > 0;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_set_hideFlagsType))]
@@ -532,7 +532,7 @@ namespace Reinterop
             global::UnityEngine.HideFlags value
         )
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCartographicPolygon_Property_set_nameType))]
@@ -541,7 +541,7 @@ namespace Reinterop
             IntPtr value
         )
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexCartographicPolygon)(ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCredit_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]

@@ -44,9 +44,9 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.Int32 BelsadexForUnity_BelsadexCreditSystem_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
 		{
-			// The cast to UnityEngine.Object chooses the base-class GetInstanceID. The integer is
+			// GetInstanceID is the base-class method on UnityEngine.Object. The integer is
 			// returned by value and no handle is created.
-			return ((UnityEngine.Object)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+			return ((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_CallHasLoadingImages_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static byte BelsadexForUnity_BelsadexCreditSystem_CallHasLoadingImages_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
@@ -88,23 +88,23 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_enabledType))]
 		private static byte BelsadexForUnity_BelsadexCreditSystem_Property_get_enabled(IntPtr thiz)
 		{
-			// The cast to Behaviour reaches the enabled flag. The value is encoded as 1 or 0 in
+			// The enabled flag is declared on Behaviour. The value is encoded as 1 or 0 in
 			// the same way as the other byte returns.
-			return ((UnityEngine.Behaviour)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled ? (byte)1 : (byte)0;
+			return ((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? (byte)1 : (byte)0;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_gameObjectType))]
 		private static IntPtr BelsadexForUnity_BelsadexCreditSystem_Property_get_gameObject(IntPtr thiz)
 		{
 			// Every read of gameObject makes a fresh handle, so repeated reads add handles rather
 			// than reuse one.
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_hideFlagsType))]
 		private static UnityEngine.HideFlags BelsadexForUnity_BelsadexCreditSystem_Property_get_hideFlags(IntPtr thiz)
 		{
 			// HideFlags is an enum and is passed by value across the boundary, so no handle is
 			// involved.
-			return ((UnityEngine.Object)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+			return ((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_imagesType))]
 		private static IntPtr BelsadexForUnity_BelsadexCreditSystem_Property_get_images(IntPtr thiz)
@@ -116,7 +116,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_nameType))]
 		private static IntPtr BelsadexForUnity_BelsadexCreditSystem_Property_get_name(IntPtr thiz)
 		{
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Object)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
 		}
 		/// <summary>
 		/// This returns the raw pointer held inside NativeImplementation through
@@ -141,7 +141,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_get_transformType))]
 		private static IntPtr BelsadexForUnity_BelsadexCreditSystem_Property_get_transform(IntPtr thiz)
 		{
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
 		}
 		/// <summary>
 		/// Any nonzero byte counts as true, so native values other than 1 still enable the
@@ -150,12 +150,12 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_set_enabledType))]
 		private static void BelsadexForUnity_BelsadexCreditSystem_Property_set_enabled(IntPtr thiz, byte value)
 		{
-			((UnityEngine.Behaviour)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value != 0;
+			((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_set_hideFlagsType))]
 		private static void BelsadexForUnity_BelsadexCreditSystem_Property_set_hideFlags(IntPtr thiz, UnityEngine.HideFlags value)
 		{
-			((UnityEngine.Object)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+			((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
 		}
 		/// <summary>
 		/// The value handle must refer to a System.String, or the cast throws.
@@ -163,7 +163,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexCreditSystem_Property_set_nameType))]
 		private static void BelsadexForUnity_BelsadexCreditSystem_Property_set_name(IntPtr thiz, IntPtr value)
 		{
-			((UnityEngine.Object)((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (System.String)Reinterop.ObjectHandleUtility.GetObjectFromHandle(value);
+			((BelsadexForUnity.BelsadexCreditSystem)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (System.String)Reinterop.ObjectHandleUtility.GetObjectFromHandle(value);
 		}
 		/// <summary>
 		/// These callbacks follow the same handle and byte rules as the credit-system ones, with
@@ -182,7 +182,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.Int32 BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
 		{
-			return ((UnityEngine.Object)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+			return ((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		private static byte BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(IntPtr x, IntPtr y)
@@ -207,17 +207,17 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_enabledType))]
 		private static byte BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_enabled(IntPtr thiz)
 		{
-			return ((UnityEngine.Behaviour)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled ? (byte)1 : (byte)0;
+			return ((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? (byte)1 : (byte)0;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_gameObjectType))]
 		private static IntPtr BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_gameObject(IntPtr thiz)
 		{
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_hideFlagsType))]
 		private static UnityEngine.HideFlags BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_hideFlags(IntPtr thiz)
 		{
-			return ((UnityEngine.Object)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+			return ((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_materialKeyType))]
 		private static IntPtr BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_materialKey(IntPtr thiz)
@@ -246,7 +246,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_nameType))]
 		private static IntPtr BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_name(IntPtr thiz)
 		{
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Object)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_NativeImplementationType))]
 		private static IntPtr BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_NativeImplementation(IntPtr thiz)
@@ -268,17 +268,17 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_transformType))]
 		private static IntPtr BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_get_transform(IntPtr thiz)
 		{
-			return Reinterop.ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
+			return Reinterop.ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_enabledType))]
 		private static void BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_enabled(IntPtr thiz, byte value)
 		{
-			((UnityEngine.Behaviour)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value != 0;
+			((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_hideFlagsType))]
 		private static void BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_hideFlags(IntPtr thiz, UnityEngine.HideFlags value)
 		{
-			((UnityEngine.Object)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+			((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
 		}
 		/// <summary>
 		/// materialKey takes its string from a handle. A handle whose object is not a string throws
@@ -307,7 +307,7 @@ namespace Reinterop
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_nameType))]
 		private static void BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_name(IntPtr thiz, IntPtr value)
 		{
-			((UnityEngine.Object)((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (System.String)Reinterop.ObjectHandleUtility.GetObjectFromHandle(value);
+			((BelsadexForUnity.BelsadexDebugColorizeTilesRasterOverlay)Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (System.String)Reinterop.ObjectHandleUtility.GetObjectFromHandle(value);
 		}
 		[MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_showCreditsOnScreenType))]
 		private static void BelsadexForUnity_BelsadexDebugColorizeTilesRasterOverlay_Property_set_showCreditsOnScreen(IntPtr thiz, byte value)

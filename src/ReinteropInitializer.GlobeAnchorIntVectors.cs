@@ -23,7 +23,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGeoreference_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexGeoreference_Property_set_name(System.IntPtr thiz, System.IntPtr value)
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexGeoreference)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         /// <summary>
@@ -49,13 +49,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
         private static System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(System.IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         private static int BelsadexForUnity_BelsadexGlobeAnchor_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(System.IntPtr thiz)
         {
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
@@ -249,7 +249,7 @@ namespace Reinterop
         private static byte BelsadexForUnity_BelsadexGlobeAnchor_Property_get_enabled(System.IntPtr thiz)
         {
             // enabled is read through Behaviour, which is where Unity declares it.
-            if (!((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
+            if (!((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
             {
                 return 0;
             }
@@ -259,7 +259,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_gameObjectType))]
         private static System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_gameObject(System.IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_hideFlagsType))]
         private static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexGlobeAnchor_Property_get_hideFlags(System.IntPtr thiz)
         {
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_localToGlobeFixedMatrixType))]
@@ -287,7 +287,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_nameType))]
         private static System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_name(System.IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_positionGlobeFixedType))]
@@ -299,7 +299,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_get_transformType))]
         private static System.IntPtr BelsadexForUnity_BelsadexGlobeAnchor_Property_get_transform(System.IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_set_adjustOrientationForGlobeWhenMovingType))]
@@ -317,13 +317,13 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_set_enabledType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_enabled(System.IntPtr thiz, byte value)
         {
-            ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
+            ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
 
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_set_hideFlagsType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_hideFlags(System.IntPtr thiz, global::UnityEngine.HideFlags value)
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexGlobeAnchor_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexGlobeAnchor_Property_set_name(System.IntPtr thiz, System.IntPtr value)
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexGlobeAnchor)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         /// <summary>

@@ -98,16 +98,16 @@ namespace Reinterop {
 		{
 			// The result may be absent when the GameObject has no BelsadexPrimitiveFeatures. Native
 			// code must be ready for a handle that does not refer to a component.
-			var returnValue_ = ((global::UnityEngine.Component)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		static int BelsadexForUnity_BelsadexIonRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(
 			nint thiz)
 		{
-			// The upcast selects UnityEngine.Object.GetInstanceID. The id identifies this object
+			// This is UnityEngine.Object.GetInstanceID. The id identifies this object
 			// only for the current session.
-			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -152,16 +152,16 @@ namespace Reinterop {
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_enabled(
 			nint thiz)
 		{
-			// The upcast to Behaviour reaches the enabled flag. The bool is flattened to 1 or 0
+			// The enabled flag is declared on Behaviour. The bool is flattened to 1 or 0
 			// because a managed bool has no fixed native layout.
-			var returnValue__native = ((global::UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled;
+			var returnValue__native = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled;
 			return returnValue__native ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObjectType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObject(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Component)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject;
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject;
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_hideFlagsType))]
@@ -169,7 +169,7 @@ namespace Reinterop {
 			nint thiz)
 		{
 			// HideFlags is an enum, so it passes by value with no handle.
-			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+			return ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAccessTokenType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAccessToken(
@@ -222,7 +222,7 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_name(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).name;
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_NativeImplementationType))]
@@ -254,7 +254,7 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_transform(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Component)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).transform;
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform;
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_enabledType))]
@@ -265,14 +265,14 @@ namespace Reinterop {
 			// Any nonzero byte counts as true; for example 2 or 255 both enable the component.
 			// Only 0 disables it.
 			var value_native = (value != (byte) 0);
-			((global::UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value_native;
+			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value_native;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_hideFlagsType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_hideFlags(
 			nint thiz,
 			global::UnityEngine.HideFlags value)
 		{
-			((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
 		}
 		/// <summary>
 		/// The value handle is cast to string, so a handle to a non-string object throws
@@ -336,7 +336,7 @@ namespace Reinterop {
 			nint thiz,
 			nint value)
 		{
-			((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_showCreditsOnScreenType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_showCreditsOnScreen(
@@ -362,7 +362,7 @@ namespace Reinterop {
 		static int BelsadexForUnity_BelsadexIonServer_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(
 			nint thiz)
 		{
-			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+			return ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonServer_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -486,13 +486,13 @@ namespace Reinterop {
 		static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexIonServer_Property_get_hideFlags(
 			nint thiz)
 		{
-			return ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+			return ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_get_nameType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Property_get_name(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).name;
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_set_hideFlagsType))]
@@ -500,14 +500,14 @@ namespace Reinterop {
 			nint thiz,
 			global::UnityEngine.HideFlags value)
 		{
-			((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+			((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_set_nameType))]
 		static void BelsadexForUnity_BelsadexIonServer_Property_set_name(
 			nint thiz,
 			nint value)
 		{
-			((global::UnityEngine.Object)((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+			((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
 		}
 		/// <summary>
 		/// Same lookup as the overlay's GetComponent, but it starts from a BelsadexMetadata
@@ -517,7 +517,7 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexMetadata_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(
 			nint thiz)
 		{
-			var returnValue_ = ((global::UnityEngine.Component)((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
+			var returnValue_ = ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
 			return ObjectHandleUtility.CreateHandle(returnValue_);
 		}
 	}

@@ -84,14 +84,14 @@ namespace Reinterop
             // GetComponent only looks on the tileset's own GameObject. When no
             // BelsadexPrimitiveFeatures is attached, Unity returns null, and that null is what
             // gets wrapped in the handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static unsafe int BelsadexForUnity_Belsadex3DTileset_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz) {
             // The instance ID is unique among live objects for the current session. It is not
             // stable across sessions, so it must not be stored as a lasting identity.
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
@@ -158,9 +158,9 @@ namespace Reinterop
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_enabledType))]
         static unsafe byte BelsadexForUnity_Belsadex3DTileset_Property_get_enabled(IntPtr thiz) {
-            // enabled is declared on Behaviour, so the cast selects that member. A disabled
-            // tileset can still be read and written through the other entry points.
-            bool returnValue = ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled;
+            // enabled is declared on Behaviour. A disabled tileset can still be read and written
+            // through the other entry points.
+            bool returnValue = ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled;
             return (byte)(returnValue ? 1 : 0);
         }
 
@@ -192,7 +192,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_gameObject(IntPtr thiz) {
             // The handle wraps the GameObject that owns this tileset component, not the tileset
             // itself.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_generateSmoothNormalsType))]
@@ -207,7 +207,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_hideFlagsType))]
         static unsafe UnityEngine.HideFlags BelsadexForUnity_Belsadex3DTileset_Property_get_hideFlags(IntPtr thiz) {
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
+            return ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_ionAccessTokenType))]
@@ -273,9 +273,8 @@ namespace Reinterop
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_nameType))]
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_name(IntPtr thiz) {
-            // name lives on UnityEngine.Object, hence the cast. Every read creates a new string
-            // handle.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
+            // name lives on UnityEngine.Object. Every read creates a new string handle.
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_NativeImplementationType))]
@@ -351,7 +350,7 @@ namespace Reinterop
         static unsafe IntPtr BelsadexForUnity_Belsadex3DTileset_Property_get_transform(IntPtr thiz) {
             // The Transform belongs to the tileset's GameObject. It is wrapped in a new handle on
             // each call.
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_get_updateInEditorType))]
@@ -386,7 +385,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_set_enabledType))]
         static unsafe void BelsadexForUnity_Belsadex3DTileset_Property_set_enabled(IntPtr thiz, byte value) {
-            ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
+            ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_set_enableFogCullingType))]
@@ -416,7 +415,7 @@ namespace Reinterop
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_set_hideFlagsType))]
         static unsafe void BelsadexForUnity_Belsadex3DTileset_Property_set_hideFlags(IntPtr thiz, UnityEngine.HideFlags value) {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
+            ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
         /// <summary>
@@ -478,7 +477,7 @@ namespace Reinterop
         /// </summary>
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Belsadex3DTileset_Property_set_nameType))]
         static unsafe void BelsadexForUnity_Belsadex3DTileset_Property_set_name(IntPtr thiz, IntPtr value) {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         /// <summary>
