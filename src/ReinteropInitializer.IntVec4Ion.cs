@@ -89,8 +89,8 @@ namespace Reinterop {
 			nint thiz,
 			nint tileset)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).AddToTilesetLater((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(tileset));
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).AddToTilesetLater((global::BelsadexForUnity.Belsadex3DTileset)ObjectHandleUtility.GetObjectFromHandle(tileset));
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(
@@ -98,8 +98,8 @@ namespace Reinterop {
 		{
 			// The result may be absent when the GameObject has no BelsadexPrimitiveFeatures. Native
 			// code must be ready for a handle that does not refer to a component.
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		static int BelsadexForUnity_BelsadexIonRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(
@@ -117,8 +117,8 @@ namespace Reinterop {
 			// Both operands are cast to UnityEngine.Object so that Unity's overloaded == is used,
 			// not plain reference equality. Under that operator a destroyed object compares equal
 			// to null. Booleans cross the boundary as a byte, 1 for true and 0 for false.
-			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(
@@ -127,8 +127,8 @@ namespace Reinterop {
 		{
 			// Uses Unity's overloaded != for the same reason as the equality callback above, so
 			// destroyed objects are treated as null here too.
-			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_CallRemoveFromTileset_1B2M2Y8AsgTpgAmY7PhCfg(
@@ -145,8 +145,8 @@ namespace Reinterop {
 			nint thiz,
 			nint routine)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((global::System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine));
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((global::System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine));
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_enabledType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_enabled(
@@ -154,15 +154,15 @@ namespace Reinterop {
 		{
 			// The enabled flag is declared on Behaviour. The bool is flattened to 1 or 0
 			// because a managed bool has no fixed native layout.
-			var returnValue__native = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled;
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled;
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObjectType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_gameObject(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_hideFlagsType))]
 		static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_hideFlags(
@@ -177,8 +177,8 @@ namespace Reinterop {
 		{
 			// Strings are not marshalled as character data. They cross as object handles, and
 			// native code must resolve the handle to read the text.
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAccessToken;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionAccessToken;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAssetIDType))]
 		static long BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionAssetID(
@@ -190,15 +190,15 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_ionServer(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionServer;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).ionServer;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_materialKeyType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_materialKey(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumScreenSpaceErrorType))]
 		static float BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_maximumScreenSpaceError(
@@ -222,8 +222,8 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_name(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_NativeImplementationType))]
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_NativeImplementation(
@@ -232,15 +232,15 @@ namespace Reinterop {
 			// This returns the raw pointer held inside the handle object, not an object handle, so
 			// no reference or ownership passes to the caller. The pointer stays valid only while
 			// the managed NativeImplementation owner keeps it alive.
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation;
-			return returnValue_.DangerousGetHandle();
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation;
+			return returnValue.DangerousGetHandle();
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_showCreditsOnScreenType))]
 		static byte BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_showCreditsOnScreen(
 			nint thiz)
 		{
-			var returnValue__native = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen;
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen;
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_subTileCacheBytesType))]
 		static long BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_subTileCacheBytes(
@@ -254,8 +254,8 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonRasterOverlay_Property_get_transform(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_enabledType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_enabled(
@@ -264,8 +264,8 @@ namespace Reinterop {
 		{
 			// Any nonzero byte counts as true; for example 2 or 255 both enable the component.
 			// Only 0 disables it.
-			var value_native = (value != (byte) 0);
-			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value_native;
+			var value_converted = (value != (byte) 0);
+			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value_converted;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_hideFlagsType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_hideFlags(
@@ -344,8 +344,8 @@ namespace Reinterop {
 			byte value)
 		{
 			// As with enabled, any nonzero byte is read as true.
-			var value_native = (value != (byte) 0);
-			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen = value_native;
+			var value_converted = (value != (byte) 0);
+			((global::BelsadexForUnity.BelsadexIonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen = value_converted;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_subTileCacheBytesType))]
 		static void BelsadexForUnity_BelsadexIonRasterOverlay_Property_set_subTileCacheBytes(
@@ -371,16 +371,16 @@ namespace Reinterop {
 		{
 			// Again uses Unity's overloaded == through UnityEngine.Object, so a destroyed server
 			// compares equal to null.
-			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) == ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		static byte BelsadexForUnity_BelsadexIonServer_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(
 			nint x,
 			nint y)
 		{
-			var returnValue__native = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
-			return returnValue__native ? (byte) 1 : (byte) 0;
+			var returnValue = (((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(x)) != ((global::UnityEngine.Object)ObjectHandleUtility.GetObjectFromHandle(y)));
+			return returnValue ? (byte) 1 : (byte) 0;
 		}
 		/// <summary>
 		/// The members reached from here on are fields rather than properties, so each get and set
@@ -390,22 +390,22 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_apiUrl(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).apiUrl;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).apiUrl;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_get_defaultIonAccessTokenType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_defaultIonAccessToken(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultIonAccessToken;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultIonAccessToken;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_get_defaultIonAccessTokenIdType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_defaultIonAccessTokenId(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultIonAccessTokenId;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultIonAccessTokenId;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_get_oauth2ApplicationIDType))]
 		static long BelsadexForUnity_BelsadexIonServer_Field_get_oauth2ApplicationID(
@@ -419,15 +419,15 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_serverUrl(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).serverUrl;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).serverUrl;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_get_serverUrlThatIsLoadingApiUrlType))]
 		static nint BelsadexForUnity_BelsadexIonServer_Field_get_serverUrlThatIsLoadingApiUrl(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).serverUrlThatIsLoadingApiUrl;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).serverUrlThatIsLoadingApiUrl;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Field_set_apiUrlType))]
 		static void BelsadexForUnity_BelsadexIonServer_Field_set_apiUrl(
@@ -479,8 +479,8 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonServer_Property_get_defaultServer(
 )
 		{
-			var returnValue_ = global::BelsadexForUnity.BelsadexIonServer.defaultServer;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = global::BelsadexForUnity.BelsadexIonServer.defaultServer;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_get_hideFlagsType))]
 		static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexIonServer_Property_get_hideFlags(
@@ -492,8 +492,8 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexIonServer_Property_get_name(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexIonServer)ObjectHandleUtility.GetObjectFromHandle(thiz)).name;
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 		[AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexIonServer_Property_set_hideFlagsType))]
 		static void BelsadexForUnity_BelsadexIonServer_Property_set_hideFlags(
@@ -517,8 +517,8 @@ namespace Reinterop {
 		static nint BelsadexForUnity_BelsadexMetadata_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(
 			nint thiz)
 		{
-			var returnValue_ = ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
-			return ObjectHandleUtility.CreateHandle(returnValue_);
+			var returnValue = ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>();
+			return ObjectHandleUtility.CreateHandle(returnValue);
 		}
 	}
 }
