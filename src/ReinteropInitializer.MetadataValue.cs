@@ -216,8 +216,7 @@ namespace Reinterop
         {
             // The handle must refer to a BelsadexMetadataValue; the cast throws if it refers to any
             // other object.
-            System.SByte result = (System.SByte)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetSByte(defaultValue);
-            return result;
+            return (System.SByte)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetSByte(defaultValue);
         }
         /// <summary>
         /// Both the metadata value and the default string arrive as handles, and the result leaves
@@ -238,8 +237,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt16_BrHiKvcj_xRGpq___J3u__uQType))]
         private static System.UInt16 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt16_BrHiKvcj_xRGpq___J3u__uQ(IntPtr thiz, System.UInt16 defaultValue)
         {
-            System.UInt16 result = (System.UInt16)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt16(defaultValue);
-            return result;
+            return (System.UInt16)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt16(defaultValue);
         }
         /// <summary>
         /// The value returned here is the UInt32 read from the metadata value, or the default
@@ -248,8 +246,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt32_vwiv7sse1kaHlVcmj3cmhAType))]
         private static System.UInt32 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt32_vwiv7sse1kaHlVcmj3cmhA(IntPtr thiz, System.UInt32 defaultValue)
         {
-            System.UInt32 result = (System.UInt32)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt32(defaultValue);
-            return result;
+            return (System.UInt32)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt32(defaultValue);
         }
         /// <summary>
         /// The value returned here is the UInt64 read from the metadata value, or the default
@@ -258,8 +255,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt64_IoU0bf6YAddSM0L1le5WZwType))]
         private static System.UInt64 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt64_IoU0bf6YAddSM0L1le5WZw(IntPtr thiz, System.UInt64 defaultValue)
         {
-            System.UInt64 result = (System.UInt64)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt64(defaultValue);
-            return result;
+            return (System.UInt64)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt64(defaultValue);
         }
         /// <summary>
         /// Each SetObjectValue callback is one overload per type; the native side picks the entry

@@ -30,8 +30,7 @@ return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexMetadataValue
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexMetadataValue_Property_get_valueTypeType))]
 private static unsafe void BelsadexForUnity_BelsadexMetadataValue_Property_get_valueType(nint thiz, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue) {
-var returnValue = ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).valueType;
-*pReturnValue = returnValue;
+*pReturnValue = ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).valueType;
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexMetadataValue_Property_set_objectValueType))]
 private static void BelsadexForUnity_BelsadexMetadataValue_Property_set_objectValue(nint thiz, nint value) {
@@ -39,15 +38,13 @@ private static void BelsadexForUnity_BelsadexMetadataValue_Property_set_objectVa
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexMetadataValueType_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
 private static unsafe void BelsadexForUnity_BelsadexMetadataValueType_Construct_1B2M2Y8AsgTpgAmY7PhCfg(BelsadexForUnity.BelsadexMetadataValueType* pReturnValue) {
-var returnValue = new BelsadexForUnity.BelsadexMetadataValueType();
-*pReturnValue = returnValue;
+*pReturnValue = new BelsadexForUnity.BelsadexMetadataValueType();
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexMetadataValueType_Construct_RFYaAjfQVfO4__8eI7fs9pwType))]
 private static unsafe void BelsadexForUnity_BelsadexMetadataValueType_Construct_RFYaAjfQVfO4__8eI7fs9pw(BelsadexForUnity.BelsadexMetadataType type, BelsadexForUnity.BelsadexMetadataComponentType componentType, byte isArray, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue) {
 // Booleans cross the boundary as a byte. Any nonzero value means true, so 1 and 255 both produce
 // an array type.
-var returnValue = new BelsadexForUnity.BelsadexMetadataValueType(type, componentType, isArray != 0);
-*pReturnValue = returnValue;
+*pReturnValue = new BelsadexForUnity.BelsadexMetadataValueType(type, componentType, isArray != 0);
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexModelMetadata_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
 private static nint BelsadexForUnity_BelsadexModelMetadata_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(nint thiz) {

@@ -15,8 +15,7 @@ namespace Reinterop
 		{
 			// Only 0 and 1 are ever produced here, even though the matching setters accept any
 			// nonzero byte as true.
-			byte result = ((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen ? ((byte)(1)) : ((byte)(0));
-			return result;
+			return ((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen ? ((byte)(1)) : ((byte)(0));
 		}
 
 		/// <summary>
@@ -26,8 +25,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_subTileCacheBytesType))]
 		private static System.Int64 BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_subTileCacheBytes(System.IntPtr thiz)
 		{
-			System.Int64 result = ((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
-			return result;
+			return ((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
 		}
 
 		/// <summary>
@@ -38,8 +36,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_transformType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_transform(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
 		}
 
 		/// <summary>
@@ -146,8 +143,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
 		}
 
 		/// <summary>
@@ -157,8 +153,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.Int32 BelsadexForUnity_BelsadexPrimitiveFeatures_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(System.IntPtr thiz)
 		{
-			System.Int32 result = ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
-			return result;
+			return ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
 		}
 
 		/// <summary>
@@ -170,8 +165,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		private static byte BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(System.IntPtr x, System.IntPtr y)
 		{
-			byte result = ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(x)) == ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(y)) ? ((byte)(1)) : ((byte)(0));
-			return result;
+			return ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(x)) == ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(y)) ? ((byte)(1)) : ((byte)(0));
 		}
 
 		/// <summary>
@@ -181,8 +175,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2WgType))]
 		private static byte BelsadexForUnity_BelsadexPrimitiveFeatures_Callop_Inequality_5bi2N6jTkaYVhpHPRxL2Wg(System.IntPtr x, System.IntPtr y)
 		{
-			byte result = ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(x)) != ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(y)) ? ((byte)(1)) : ((byte)(0));
-			return result;
+			return ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(x)) != ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(y)) ? ((byte)(1)) : ((byte)(0));
 		}
 
 		/// <summary>
@@ -193,15 +186,13 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTwType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_CallStartCoroutine_ZFMblNea9_yxHzcTccrQTw(System.IntPtr thiz, System.IntPtr routine)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine)));
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).StartCoroutine((System.Collections.IEnumerator)ObjectHandleUtility.GetObjectFromHandle(routine)));
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_enabledType))]
 		private static byte BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_enabled(System.IntPtr thiz)
 		{
-			byte result = ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? ((byte)(1)) : ((byte)(0));
-			return result;
+			return ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? ((byte)(1)) : ((byte)(0));
 		}
 
 		/// <summary>
@@ -211,36 +202,31 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_featureIdSetsType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_featureIdSets(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).featureIdSets);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).featureIdSets);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_gameObjectType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_gameObject(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_hideFlagsType))]
 		private static UnityEngine.HideFlags BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_hideFlags(System.IntPtr thiz)
 		{
-			UnityEngine.HideFlags result = ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
-			return result;
+			return ((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_nameType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_name(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_transformType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPrimitiveFeatures_Property_get_transform(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPrimitiveFeatures)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPrimitiveFeatures_Property_set_enabledType))]
@@ -278,8 +264,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyArray_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyArray_Construct_1B2M2Y8AsgTpgAmY7PhCfg()
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyArray());
-			return result;
+			return ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyArray());
 		}
 
 		/// <summary>
@@ -290,8 +275,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyArray_Property_get_elementValueTypeType))]
 		private static unsafe void BelsadexForUnity_BelsadexPropertyArray_Property_get_elementValueType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue)
 		{
-			BelsadexForUnity.BelsadexMetadataValueType returnValueResult = ((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).elementValueType;
-			*pReturnValue = returnValueResult;
+			*pReturnValue = ((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).elementValueType;
 		}
 
 		/// <summary>
@@ -301,8 +285,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyArray_Property_get_valuesType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyArray_Property_get_values(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).values);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyArray)ObjectHandleUtility.GetObjectFromHandle(thiz)).values);
 		}
 
 		/// <summary>
@@ -343,8 +326,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Construct_1B2M2Y8AsgTpgAmY7PhCfg()
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyTable());
-			return result;
+			return ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyTable());
 		}
 
 		/// <summary>
@@ -353,15 +335,13 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Property_get_countType))]
 		private static System.Int64 BelsadexForUnity_BelsadexPropertyTable_Property_get_count(System.IntPtr thiz)
 		{
-			System.Int64 result = ((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).count;
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).count;
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Property_get_nameType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Property_get_name(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
 		}
 
 		/// <summary>
@@ -371,8 +351,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Property_get_propertiesType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTable_Property_get_properties(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).properties);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).properties);
 		}
 
 		/// <summary>
@@ -382,8 +361,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Property_get_statusType))]
 		private static BelsadexForUnity.BelsadexPropertyTableStatus BelsadexForUnity_BelsadexPropertyTable_Property_get_status(System.IntPtr thiz)
 		{
-			BelsadexForUnity.BelsadexPropertyTableStatus result = ((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).status;
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTable)ObjectHandleUtility.GetObjectFromHandle(thiz)).status;
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTable_Property_set_countType))]
@@ -421,8 +399,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Construct_1B2M2Y8AsgTpgAmY7PhCfgType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Construct_1B2M2Y8AsgTpgAmY7PhCfg()
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyTableProperty());
-			return result;
+			return ObjectHandleUtility.CreateHandle(new BelsadexForUnity.BelsadexPropertyTableProperty());
 		}
 
 		/// <summary>
@@ -431,8 +408,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_arraySizeType))]
 		private static System.Int64 BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_arraySize(System.IntPtr thiz)
 		{
-			System.Int64 result = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).arraySize;
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).arraySize;
 		}
 
 		/// <summary>
@@ -442,8 +418,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_defaultValueType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_defaultValue(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultValue);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).defaultValue);
 		}
 
 		/// <summary>
@@ -452,22 +427,19 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_isNormalizedType))]
 		private static byte BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_isNormalized(System.IntPtr thiz)
 		{
-			byte result = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).isNormalized ? ((byte)(1)) : ((byte)(0));
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).isNormalized ? ((byte)(1)) : ((byte)(0));
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_maxType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_max(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).max);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).max);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_minType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_min(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).min);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).min);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_NativeImplementationType))]
@@ -477,43 +449,37 @@ namespace Reinterop
 			// with no new object handle created. The pointer is only meaningful while the managed
 			// SafeHandle is alive and not disposed, because nothing here adds a reference or keeps
 			// the wrapper reachable.
-			System.IntPtr result = ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
-			return result;
+			return ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_noDataType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_noData(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).noData);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).noData);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_offsetType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_offset(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).offset);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).offset);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_scaleType))]
 		private static System.IntPtr BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_scale(System.IntPtr thiz)
 		{
-			System.IntPtr result = ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).scale);
-			return result;
+			return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).scale);
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_sizeType))]
 		private static System.Int64 BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_size(System.IntPtr thiz)
 		{
-			System.Int64 result = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).size;
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).size;
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_statusType))]
 		private static BelsadexForUnity.BelsadexPropertyTablePropertyStatus BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_status(System.IntPtr thiz)
 		{
-			BelsadexForUnity.BelsadexPropertyTablePropertyStatus result = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).status;
-			return result;
+			return ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).status;
 		}
 
 		/// <summary>
@@ -523,8 +489,7 @@ namespace Reinterop
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_valueTypeType))]
 		private static unsafe void BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_valueType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* pReturnValue)
 		{
-			BelsadexForUnity.BelsadexMetadataValueType returnValueResult = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).valueType;
-			*pReturnValue = returnValueResult;
+			*pReturnValue = ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).valueType;
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_set_arraySizeType))]

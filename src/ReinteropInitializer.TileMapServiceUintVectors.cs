@@ -428,8 +428,7 @@ namespace Reinterop
         {
             // The column vectors are copied out of the native memory, so v0 and v1 may be freed
             // once this returns.
-            BelsadexForUnity.BelsadexUintMat2x2 lv0 = new BelsadexForUnity.BelsadexUintMat2x2(*v0, *v1);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintMat2x2(*v0, *v1);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -439,8 +438,7 @@ namespace Reinterop
         {
             // Any index check is done by the matrix indexer. If an exception is thrown, it would
             // have to cross the native boundary.
-            BelsadexForUnity.BelsadexUintVec2 lv0 = (*thiz)[index];
-            *pReturnValue = lv0;
+            *pReturnValue = (*thiz)[index];
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -450,8 +448,7 @@ namespace Reinterop
         {
             // The three vectors are read by value. The same pointer may be passed for more than
             // one of them.
-            BelsadexForUnity.BelsadexUintMat3x3 lv0 = new BelsadexForUnity.BelsadexUintMat3x3(*v0, *v1, *v2);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintMat3x3(*v0, *v1, *v2);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -461,8 +458,7 @@ namespace Reinterop
         {
             // The indexer returns a copy of the column, so changing the result does not change
             // *thiz.
-            BelsadexForUnity.BelsadexUintVec3 lv0 = (*thiz)[index];
-            *pReturnValue = lv0;
+            *pReturnValue = (*thiz)[index];
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -472,8 +468,7 @@ namespace Reinterop
         {
             // The four vectors are copied in the order v0 to v3, and the constructor decides how
             // they are laid out.
-            BelsadexForUnity.BelsadexUintMat4x4 lv0 = new BelsadexForUnity.BelsadexUintMat4x4(*v0, *v1, *v2, *v3);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintMat4x4(*v0, *v1, *v2, *v3);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -482,8 +477,7 @@ namespace Reinterop
         private unsafe static void BelsadexForUnity_BelsadexUintMat4x4_Property_get_Item(BelsadexForUnity.BelsadexUintMat4x4* thiz, int index, BelsadexForUnity.BelsadexUintVec4* pReturnValue)
         {
             // This follows the same out-pointer pattern as the 2x2 and 3x3 getters.
-            BelsadexForUnity.BelsadexUintVec4 lv0 = (*thiz)[index];
-            *pReturnValue = lv0;
+            *pReturnValue = (*thiz)[index];
         }
 
         /// <summary>
@@ -496,8 +490,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_41DRfMZ91WmKUsGkzEnbPw(uint x, uint y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec2 lv0 = new BelsadexForUnity.BelsadexUintVec2(x, y);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec2(x, y);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -507,8 +500,7 @@ namespace Reinterop
         {
             // The ulong overload is passed to the matching BelsadexUintVec2 constructor. How the
             // values are stored is decided by that constructor.
-            BelsadexForUnity.BelsadexUintVec2 lv0 = new BelsadexForUnity.BelsadexUintVec2(x, y);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec2(x, y);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -516,8 +508,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5OwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_ooy5yIq__mBEC6X6EtGX5Ow(byte x, byte y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec2 lv0 = new BelsadexForUnity.BelsadexUintVec2(x, y);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec2(x, y);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -525,8 +516,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec2_Construct_XhEMD4DBm1OQpJbAQjBMWw(ushort x, ushort y, BelsadexForUnity.BelsadexUintVec2* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec2 lv0 = new BelsadexForUnity.BelsadexUintVec2(x, y);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec2(x, y);
         }
 
         /// <summary>
@@ -547,8 +537,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4QType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_fwI58ky8hlqSzCrUJCqq4Q(uint x, uint y, uint z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec3 lv0 = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -556,8 +545,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6wType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_jH1j0POYh80kGurO6bbg6w(byte x, byte y, byte z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec3 lv0 = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -565,8 +553,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlgType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_r71YnkpCpNgMBAJTUEeKlg(ushort x, ushort y, ushort z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec3 lv0 = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -574,8 +561,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2IwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec3_Construct_ZbSqyVsWZtDI0Ryj__6S2Iw(ulong x, ulong y, ulong z, BelsadexForUnity.BelsadexUintVec3* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec3 lv0 = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec3(x, y, z);
         }
 
         /// <summary>
@@ -597,8 +583,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cwType))]
         private unsafe static void BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cw(uint x, uint y, uint z, uint w, BelsadexForUnity.BelsadexUintVec4* pReturnValue)
         {
-            BelsadexForUnity.BelsadexUintVec4 lv0 = new BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
-            *pReturnValue = lv0;
+            *pReturnValue = new BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
         }
     }
 }

@@ -9,8 +9,7 @@ namespace Reinterop
             // This overload takes ulong components. The struct is written through pReturnValue
             // rather than returned, so the native side must pass a pointer to writable storage
             // sized for a BelsadexUintVec4.
-            global::BelsadexForUnity.BelsadexUintVec4 __result = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
-            *pReturnValue = __result;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
         }
         // Native function pointers to C# delegates for BelsadexForUnity_BelsadexUintVec4_Construct_V8zlQY__7MR4_A1Ek6HBQqg
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec4_Construct_V8zlQY__7MR4_A1Ek6HBQqgType))]
@@ -19,8 +18,7 @@ namespace Reinterop
             // This overload takes byte components, so each component is in the range 0 to 255
             // before it reaches the constructor. The result is written through pReturnValue in the
             // same way as the ulong overload.
-            global::BelsadexForUnity.BelsadexUintVec4 __result = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
-            *pReturnValue = __result;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
         }
         // Native function pointers to C# delegates for BelsadexForUnity_BelsadexUintVec4_Construct_yp__VrxlOcxUXq2RwGv8mXw
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec4_Construct_yp__VrxlOcxUXq2RwGv8mXwType))]
@@ -28,8 +26,7 @@ namespace Reinterop
         {
             // This overload takes ushort components, so each component is in the range 0 to 65535.
             // The result is written through pReturnValue in the same way as the other overloads.
-            global::BelsadexForUnity.BelsadexUintVec4 __result = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
-            *pReturnValue = __result;
+            *pReturnValue = new global::BelsadexForUnity.BelsadexUintVec4(x, y, z, w);
         }
         // Native function pointers to C# delegates for BelsadexForUnity_BelsadexUintVec4_Property_get_Item
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexUintVec4_Property_get_ItemType))]
