@@ -216,7 +216,7 @@ namespace Reinterop
         {
             // The handle must refer to a BelsadexMetadataValue; the cast throws if it refers to any
             // other object.
-            return (System.SByte)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetSByte(defaultValue);
+            return ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetSByte(defaultValue);
         }
         /// <summary>
         /// Both the metadata value and the default string arrive as handles, and the result leaves
@@ -227,7 +227,7 @@ namespace Reinterop
         {
             // The default handle is resolved and cast to string before the call, so it must refer
             // to a string object.
-            string result = (string)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetString(((string)ObjectHandleUtility.GetObjectFromHandle(defaultValue)));
+            string result = ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetString(((string)ObjectHandleUtility.GetObjectFromHandle(defaultValue)));
             return ObjectHandleUtility.CreateHandle(result);
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt16_BrHiKvcj_xRGpq___J3u__uQType))]
         private static System.UInt16 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt16_BrHiKvcj_xRGpq___J3u__uQ(IntPtr thiz, System.UInt16 defaultValue)
         {
-            return (System.UInt16)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt16(defaultValue);
+            return ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt16(defaultValue);
         }
         /// <summary>
         /// The value returned here is the UInt32 read from the metadata value, or the default
@@ -246,7 +246,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt32_vwiv7sse1kaHlVcmj3cmhAType))]
         private static System.UInt32 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt32_vwiv7sse1kaHlVcmj3cmhA(IntPtr thiz, System.UInt32 defaultValue)
         {
-            return (System.UInt32)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt32(defaultValue);
+            return ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt32(defaultValue);
         }
         /// <summary>
         /// The value returned here is the UInt64 read from the metadata value, or the default
@@ -255,7 +255,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallGetUInt64_IoU0bf6YAddSM0L1le5WZwType))]
         private static System.UInt64 BelsadexForUnity_BelsadexMetadataValue_CallGetUInt64_IoU0bf6YAddSM0L1le5WZw(IntPtr thiz, System.UInt64 defaultValue)
         {
-            return (System.UInt64)((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt64(defaultValue);
+            return ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetUInt64(defaultValue);
         }
         /// <summary>
         /// Each SetObjectValue callback is one overload per type; the native side picks the entry
@@ -264,7 +264,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue___hk7qZfa8rr3GOj5LB___2wType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue___hk7qZfa8rr3GOj5LB___2w(IntPtr thiz, System.SByte input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.SByte)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         /// <summary>
         /// Vector and matrix values arrive by pointer and are copied by dereferencing, so the
@@ -313,7 +313,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_2x5EigY7rzmfbErsKTGuwAType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_2x5EigY7rzmfbErsKTGuwA(IntPtr thiz, double input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((double)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_3NklrXK7mSsrFiAUMUIpHwType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_3NklrXK7mSsrFiAUMUIpHw(IntPtr thiz, double3x3* input)
@@ -341,7 +341,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_AOHrSvkQjQG6kWS8yHSsZgType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_AOHrSvkQjQG6kWS8yHSsZg(IntPtr thiz, System.Byte input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.Byte)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         /// <summary>
         /// The pointed-to struct must match the managed layout of BelsadexUintVec3, since it is read
@@ -369,27 +369,27 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_dwf4e0_X4__X16sg27oT_HAType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_dwf4e0_X4__X16sg27oT_HA(IntPtr thiz, System.UInt32 input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.UInt32)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_FD9BTdwh6Rq_Uqnx3WcYzwType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_FD9BTdwh6Rq_Uqnx3WcYzw(IntPtr thiz, System.Int64 input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.Int64)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_GOjK0KanRT1fe9j2Ayd54AType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_GOjK0KanRT1fe9j2Ayd54A(IntPtr thiz, System.Int16 input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.Int16)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_hQOJfT5zVEav_dYgl__2qDAType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_hQOJfT5zVEav_dYgl__2qDA(IntPtr thiz, int input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((int)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_J5rOnxox49GXbyekWYJkRgType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_J5rOnxox49GXbyekWYJkRg(IntPtr thiz, System.UInt16 input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.UInt16)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         /// <summary>
         /// The unsigned 2x2 matrix is copied out of native memory; its layout must match
@@ -407,7 +407,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_K2SuSn7V3nS18YMZRRK2LwType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_K2SuSn7V3nS18YMZRRK2Lw(IntPtr thiz, System.Byte input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((bool)(input != 0));
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input != 0);
         }
         /// <summary>
         /// The signed 2x2 matrix is copied out of native memory; its layout must match
@@ -454,7 +454,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_qWiVKY8F7ND55zOj2iwazgType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_qWiVKY8F7ND55zOj2iwazg(IntPtr thiz, System.UInt64 input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((System.UInt64)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_rf6L9ndiTJQiNeSLGMcN3gType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_rf6L9ndiTJQiNeSLGMcN3g(IntPtr thiz, float2* input)
@@ -469,7 +469,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t__W_mBs2JX7Isb90n6lv8AType))]
         private static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t__W_mBs2JX7Isb90n6lv8A(IntPtr thiz, float input)
         {
-            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue((float)input);
+            ((BelsadexForUnity.BelsadexMetadataValue)ObjectHandleUtility.GetObjectFromHandle(thiz)).SetObjectValue(input);
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t4X__QJT6bJG22Rlb0EUSGgType))]
         private unsafe static void BelsadexForUnity_BelsadexMetadataValue_CallSetObjectValue_t4X__QJT6bJG22Rlb0EUSGg(IntPtr thiz, double2x2* input)

@@ -20,7 +20,7 @@ namespace Reinterop
             // a new object handle that native code owns and must release, or the referenced object
             // stays reachable and is never collected. A null property value still goes through
             // CreateHandle, so native code has to handle whatever that gives back for null.
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).materialKey);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumLevelType))]
@@ -29,37 +29,37 @@ namespace Reinterop
             // The thiz handle must resolve to a BelsadexWebMapTileServiceRasterOverlay; any other
             // object makes the cast throw. Value types such as this int are returned directly
             // rather than through a handle, so they need no release on the native side.
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumScreenSpaceErrorType))]
         static float BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumScreenSpaceError(nint thiz)
         {
-            return (float)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumSimultaneousTileLoadsType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumSimultaneousTileLoads(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumTextureSizeType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_maximumTextureSize(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_minimumLevelType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_minimumLevel(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_nameType))]
         static nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_name(nint thiz)
         {
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_NativeImplementationType))]
@@ -69,7 +69,7 @@ namespace Reinterop
             // added, so it stays valid only while the overlay's native implementation object is
             // alive and not disposed. Native code must not release it or keep it beyond that
             // lifetime.
-            return (nint)((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_projectionType))]
@@ -78,43 +78,43 @@ namespace Reinterop
             // The enum passes by value with its underlying integer, so the native enum must keep
             // the same underlying type and member values as
             // BelsadexWebMapTileServiceRasterOverlayProjection.
-            return (global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlayProjection)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).projection;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).projection;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleEastType))]
         static double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleEast(nint thiz)
         {
-            return (double)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleEast;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleEast;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleNorthType))]
         static double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleNorth(nint thiz)
         {
-            return (double)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleNorth;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleNorth;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleSouthType))]
         static double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleSouth(nint thiz)
         {
-            return (double)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleSouth;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleSouth;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleWestType))]
         static double BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rectangleWest(nint thiz)
         {
-            return (double)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleWest;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleWest;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesXType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesX(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesX;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesX;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesYType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_rootTilesY(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesY;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesY;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_showCreditsOnScreenType))]
@@ -151,7 +151,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_styleType))]
         static nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_style(nint thiz)
         {
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).style);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).style);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_subTileCacheBytesType))]
@@ -159,25 +159,25 @@ namespace Reinterop
         {
             // subTileCacheBytes is 64-bit on both sides. Narrowing it to int would cut off cache
             // sizes above 2147483647 bytes.
-            return (long)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileHeightType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileHeight(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileHeight;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileHeight;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetIDType))]
         static nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetID(nint thiz)
         {
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetID);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetID);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetLabelPrefixType))]
         static nint BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetLabelPrefix(nint thiz)
         {
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetLabelPrefix);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetLabelPrefix);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileMatrixSetLabelsType))]
@@ -186,13 +186,13 @@ namespace Reinterop
             // This hands out a handle to the list object itself rather than a copy of its
             // elements, so native code that changes the list through this handle changes the
             // overlay's list.
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetLabels);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileMatrixSetLabels);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileWidthType))]
         static int BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_tileWidth(nint thiz)
         {
-            return (int)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileWidth;
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileWidth;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_transformType))]
@@ -200,7 +200,7 @@ namespace Reinterop
         {
             // This creates a handle to the component's Transform. The handle keeps that object
             // reachable until native code releases it.
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_baseUrlType))]
@@ -224,7 +224,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_hideFlagsType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_hideFlags(nint thiz, global::UnityEngine.HideFlags value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = (global::UnityEngine.HideFlags)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_layerType))]
@@ -242,31 +242,31 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumLevelType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumLevel(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumLevel = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumScreenSpaceErrorType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumScreenSpaceError(nint thiz, float value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError = (float)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumScreenSpaceError = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumSimultaneousTileLoadsType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumSimultaneousTileLoads(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumSimultaneousTileLoads = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumTextureSizeType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_maximumTextureSize(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).maximumTextureSize = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_minimumLevelType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_minimumLevel(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).minimumLevel = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_nameType))]
@@ -278,43 +278,43 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_projectionType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_projection(nint thiz, global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlayProjection value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).projection = (global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlayProjection)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).projection = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleEastType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleEast(nint thiz, double value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleEast = (double)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleEast = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleNorthType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleNorth(nint thiz, double value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleNorth = (double)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleNorth = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleSouthType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleSouth(nint thiz, double value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleSouth = (double)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleSouth = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleWestType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rectangleWest(nint thiz, double value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleWest = (double)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rectangleWest = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesXType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesX(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesX = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesX = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesYType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_rootTilesY(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesY = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).rootTilesY = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_showCreditsOnScreenType))]
@@ -350,13 +350,13 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_subTileCacheBytesType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_subTileCacheBytes(nint thiz, long value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes = (long)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).subTileCacheBytes = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileHeightType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileHeight(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileHeight = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileHeight = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileMatrixSetIDType))]
@@ -380,7 +380,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileWidthType))]
         static void BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_set_tileWidth(nint thiz, int value)
         {
-            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileWidth = (int)value;
+            ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).tileWidth = value;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_Helpers_CallToString__8pn__Nas4aiRxhf1NkpeKgType))]
@@ -388,7 +388,7 @@ namespace Reinterop
         {
             // Platform values are turned into text on the managed side, and a handle to the
             // resulting string is returned. Native code must release that handle after reading it.
-            return (nint)ObjectHandleUtility.CreateHandle(global::BelsadexForUnity.Helpers.ToString((global::UnityEngine.RuntimePlatform)value));
+            return ObjectHandleUtility.CreateHandle(global::BelsadexForUnity.Helpers.ToString(value));
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_NativeCoroutine_CallGetEnumerator_1B2M2Y8AsgTpgAmY7PhCfgType))]
@@ -396,7 +396,7 @@ namespace Reinterop
         {
             // Each call creates a new enumerator and a new handle to it, so native code that calls
             // this twice gets two independent enumerators and must release both handles.
-            return (nint)ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.NativeCoroutine)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetEnumerator());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.NativeCoroutine)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetEnumerator());
         }
     }
 }
