@@ -30,9 +30,9 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         static int BelsadexForUnity_BelsadexMetadata_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
         {
-            // The cast to UnityEngine.Object selects the GetInstanceID declared on the Unity base
+            // This calls the GetInstanceID declared on UnityEngine.Object, the Unity base
             // class.
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
         /// <summary>
         /// The result is a byte holding 0 or 1, not a bool, so the native side always reads exactly
@@ -75,9 +75,9 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_enabledType))]
         static byte BelsadexForUnity_BelsadexMetadata_Property_get_enabled(IntPtr thiz)
         {
-            // The cast to Behaviour reads the enabled property that Unity declares on that base
+            // This reads the enabled property that Unity declares on the Behaviour base
             // class.
-            if (!((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
+            if (!((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
                 return 0;
             return 1;
         }
@@ -87,7 +87,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_gameObjectType))]
         static IntPtr BelsadexForUnity_BelsadexMetadata_Property_get_gameObject(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
         /// <summary>
         /// HideFlags is an enum, so it crosses the boundary as its underlying integer without a
@@ -96,7 +96,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_hideFlagsType))]
         static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexMetadata_Property_get_hideFlags(IntPtr thiz)
         {
-            return ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
         /// <summary>
         /// The name string is returned as a handle, not as native characters, so the native side
@@ -105,7 +105,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_nameType))]
         static IntPtr BelsadexForUnity_BelsadexMetadata_Property_get_name(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
         /// <summary>
         /// DangerousGetHandle returns the raw pointer without adding a reference. The pointer is
@@ -120,7 +120,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_transformType))]
         static IntPtr BelsadexForUnity_BelsadexMetadata_Property_get_transform(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((global::UnityEngine.Component)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
         /// <summary>
         /// Any nonzero byte counts as true; for example, 2 enables the component just as 1 does.
@@ -128,7 +128,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_set_enabledType))]
         static void BelsadexForUnity_BelsadexMetadata_Property_set_enabled(IntPtr thiz, byte value)
         {
-            ((global::UnityEngine.Behaviour)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
+            ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
         /// <summary>
         /// The value is written as given, with no check that it is a defined flag combination.
@@ -136,7 +136,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_set_hideFlagsType))]
         static void BelsadexForUnity_BelsadexMetadata_Property_set_hideFlags(IntPtr thiz, global::UnityEngine.HideFlags value)
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
         /// <summary>
         /// The value handle must resolve to a string. Any other object type makes the cast throw.
@@ -144,7 +144,7 @@ namespace Reinterop {
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_set_nameType))]
         static void BelsadexForUnity_BelsadexMetadata_Property_set_name(IntPtr thiz, IntPtr value)
         {
-            ((global::UnityEngine.Object)(global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
         /// <summary>
         /// The array returned by GetArray goes back to the native side as a new handle.

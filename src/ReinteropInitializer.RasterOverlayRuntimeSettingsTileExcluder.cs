@@ -88,14 +88,14 @@ namespace Reinterop
         {
             // The component looked up here is always BelsadexPrimitiveFeatures, whatever the caller
             // asks for. The result is wrapped in a new handle.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         unsafe private static int BelsadexForUnity_BelsadexRasterOverlay_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
         {
-            // The handle is cast to UnityEngine.Object before GetInstanceID is called, so Unity's
+            // GetInstanceID is declared on UnityEngine.Object, so Unity's
             // own implementation is the one that runs.
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
         unsafe private static byte BelsadexForUnity_BelsadexRasterOverlay_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(IntPtr x, IntPtr y)
@@ -129,21 +129,21 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_get_enabledType))]
         unsafe private static byte BelsadexForUnity_BelsadexRasterOverlay_Property_get_enabled(IntPtr thiz)
         {
-            // Reading enabled goes through the Behaviour cast. The bool is returned as 1 or 0.
-            return (byte)(((UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled ? 1 : 0);
+            // Reading enabled goes through Behaviour. The bool is returned as 1 or 0.
+            return (byte)(((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? 1 : 0);
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_get_gameObjectType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_gameObject(IntPtr thiz)
         {
             // Each call creates a new handle for the GameObject, even when the same object was
             // requested before.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_get_hideFlagsType))]
         unsafe private static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexRasterOverlay_Property_get_hideFlags(IntPtr thiz)
         {
             // HideFlags is an enum and crosses the boundary by value.
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_get_materialKeyType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_materialKey(IntPtr thiz)
@@ -172,7 +172,7 @@ namespace Reinterop
         {
             // The name is returned as a handle to a managed string, and a new handle is created on
             // every call.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_get_showCreditsOnScreenType))]
         unsafe private static byte BelsadexForUnity_BelsadexRasterOverlay_Property_get_showCreditsOnScreen(IntPtr thiz)
@@ -190,7 +190,7 @@ namespace Reinterop
         unsafe private static IntPtr BelsadexForUnity_BelsadexRasterOverlay_Property_get_transform(IntPtr thiz)
         {
             // A new handle is created for the Transform on each call.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).transform);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
         /// <summary>
         /// Any nonzero byte counts as true, not only 1.
@@ -198,12 +198,12 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_set_enabledType))]
         unsafe private static void BelsadexForUnity_BelsadexRasterOverlay_Property_set_enabled(IntPtr thiz, byte value)
         {
-            ((UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled = value != 0;
+            ((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_set_hideFlagsType))]
         unsafe private static void BelsadexForUnity_BelsadexRasterOverlay_Property_set_hideFlags(IntPtr thiz, global::UnityEngine.HideFlags value)
         {
-            ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
         /// <summary>
         /// The value handle must resolve to a string, or to null, or the cast throws.
@@ -235,7 +235,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRasterOverlay_Property_set_nameType))]
         unsafe private static void BelsadexForUnity_BelsadexRasterOverlay_Property_set_name(IntPtr thiz, IntPtr value)
         {
-            ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
         /// <summary>
         /// Any nonzero byte enables on-screen credits.
@@ -264,7 +264,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         unsafe private static int BelsadexForUnity_BelsadexRuntimeSettings_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
         {
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
         unsafe private static byte BelsadexForUnity_BelsadexRuntimeSettings_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(IntPtr x, IntPtr y)
@@ -281,7 +281,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_Property_get_hideFlagsType))]
         unsafe private static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexRuntimeSettings_Property_get_hideFlags(IntPtr thiz)
         {
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
         /// <summary>
         /// This is a static property, so the callback takes no instance handle.
@@ -295,7 +295,7 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_Property_get_nameType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexRuntimeSettings_Property_get_name(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
         /// <summary>
         /// This is also static and reads the class-level setting directly.
@@ -308,12 +308,12 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_Property_set_hideFlagsType))]
         unsafe private static void BelsadexForUnity_BelsadexRuntimeSettings_Property_set_hideFlags(IntPtr thiz, global::UnityEngine.HideFlags value)
         {
-            ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags = value;
+            ((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexRuntimeSettings_Property_set_nameType))]
         unsafe private static void BelsadexForUnity_BelsadexRuntimeSettings_Property_set_name(IntPtr thiz, IntPtr value)
         {
-            ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz))).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((global::BelsadexForUnity.BelsadexRuntimeSettings)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
         /// <summary>
         /// The two ECEF positions arrive by pointer and are copied into double3 values before the
@@ -351,12 +351,12 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAwType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexTileExcluder_CallGetComponent_rQkkHgP4S0DBS3JoaG7KAw(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<global::BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfgType))]
         unsafe private static int BelsadexForUnity_BelsadexTileExcluder_CallGetInstanceID_1B2M2Y8AsgTpgAmY7PhCfg(IntPtr thiz)
         {
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).GetInstanceID();
+            return ((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Callop_Equality_5bi2N6jTkaYVhpHPRxL2WgType))]
         unsafe private static byte BelsadexForUnity_BelsadexTileExcluder_Callop_Equality_5bi2N6jTkaYVhpHPRxL2Wg(IntPtr x, IntPtr y)
@@ -400,23 +400,23 @@ namespace Reinterop
         unsafe private static byte BelsadexForUnity_BelsadexTileExcluder_Property_get_enabled(IntPtr thiz)
         {
             // The enabled state is read through Behaviour and returned as 1 or 0.
-            return (byte)(((UnityEngine.Behaviour)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).enabled ? 1 : 0);
+            return (byte)(((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled ? 1 : 0);
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_get_gameObjectType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexTileExcluder_Property_get_gameObject(IntPtr thiz)
         {
             // A new handle is created for the GameObject on each call.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).gameObject);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_get_hideFlagsType))]
         unsafe private static global::UnityEngine.HideFlags BelsadexForUnity_BelsadexTileExcluder_Property_get_hideFlags(IntPtr thiz)
         {
-            return ((UnityEngine.Object)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).hideFlags;
+            return ((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_get_nameType))]
         unsafe private static IntPtr BelsadexForUnity_BelsadexTileExcluder_Property_get_name(IntPtr thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Object)((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz))).name);
+            return ObjectHandleUtility.CreateHandle(((global::BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
 

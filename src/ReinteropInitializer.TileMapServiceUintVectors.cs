@@ -25,10 +25,10 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_get_transformType))]
         private static nint BelsadexForUnity_BelsadexTileExcluder_Property_get_transform(nint thiz)
         {
-            // The explicit cast to Component picks the transform property Unity declares on
+            // This reads the transform property Unity declares on
             // Component. Each call creates a new handle for the Transform, and the native side
             // owns that handle.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_enabledType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_enabled(nint thiz, byte value)
         {
-            ((UnityEngine.Behaviour)(BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
+            ((BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_hideFlagsType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_hideFlags(nint thiz, UnityEngine.HideFlags value)
         {
-            ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
+            ((BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileExcluder_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexTileExcluder_Property_set_name(nint thiz, nint value)
         {
-            ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((BelsadexForUnity.BelsadexTileExcluder)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Reinterop
             // GetComponent finds a BelsadexPrimitiveFeatures on the same GameObject, not on its
             // parents or children. When none is attached, the component value is null, and it is
             // handed to CreateHandle as it stands.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
+            return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetComponent<BelsadexForUnity.BelsadexPrimitiveFeatures>());
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -96,7 +96,7 @@ namespace Reinterop
         {
             // The instance ID is unique among loaded objects during a session, so native code can
             // use it as a map key. It is not persistent, so do not store it across sessions.
-            return ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
+            return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).GetInstanceID();
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -157,7 +157,7 @@ namespace Reinterop
         {
             // Only the enabled flag of this Behaviour is read. A disabled GameObject does not
             // change the result.
-            if (!((UnityEngine.Behaviour)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
+            if (!((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled)
             {
                 return 0;
             }
@@ -171,7 +171,7 @@ namespace Reinterop
         {
             // Each call creates a new handle for the GameObject, so repeated calls give different
             // handles for the same object.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
+            return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).gameObject);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -180,7 +180,7 @@ namespace Reinterop
         private static UnityEngine.HideFlags BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_hideFlags(nint thiz)
         {
             // Only the flags on this component are returned, not those on its GameObject.
-            return ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
+            return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags;
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -244,7 +244,7 @@ namespace Reinterop
         {
             // Unity builds a new managed string for name on each read, and a new handle is created
             // for it. The native side must release that handle.
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
+            return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -300,7 +300,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transformType))]
         private static nint BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_get_transform(nint thiz)
         {
-            return ObjectHandleUtility.CreateHandle(((UnityEngine.Component)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
+            return ObjectHandleUtility.CreateHandle(((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).transform);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -318,7 +318,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabledType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_enabled(nint thiz, byte value)
         {
-            ((UnityEngine.Behaviour)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
+            ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).enabled = value != 0;
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -326,7 +326,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlagsType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_hideFlags(nint thiz, UnityEngine.HideFlags value)
         {
-            ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
+            ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).hideFlags = value;
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -382,7 +382,7 @@ namespace Reinterop
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_nameType))]
         private static void BelsadexForUnity_BelsadexTileMapServiceRasterOverlay_Property_set_name(nint thiz, nint value)
         {
-            ((UnityEngine.Object)(BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
+            ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).name = (string)ObjectHandleUtility.GetObjectFromHandle(value);
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
