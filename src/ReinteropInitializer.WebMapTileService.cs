@@ -120,32 +120,32 @@ namespace Reinterop
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_showCreditsOnScreenType))]
         static byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_showCreditsOnScreen(nint thiz)
         {
-            var native__ret = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen;
+            var showCreditsOnScreen = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).showCreditsOnScreen;
             // A bool crosses the boundary as a single byte with 1 for true and 0 for false,
             // because the managed bool layout is not a fixed-size value that native code can rely
             // on. Native code reads this as a byte, so the width must match exactly.
-            return native__ret ? (byte)1 : (byte)0;
+            return showCreditsOnScreen ? (byte)1 : (byte)0;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTileMatrixSetLabelsType))]
         static byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTileMatrixSetLabels(nint thiz)
         {
-            var native__ret = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyTileMatrixSetLabels;
-            return native__ret ? (byte)1 : (byte)0;
+            var specifyTileMatrixSetLabels = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyTileMatrixSetLabels;
+            return specifyTileMatrixSetLabels ? (byte)1 : (byte)0;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTilingSchemeType))]
         static byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyTilingScheme(nint thiz)
         {
-            var native__ret = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyTilingScheme;
-            return native__ret ? (byte)1 : (byte)0;
+            var specifyTilingScheme = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyTilingScheme;
+            return specifyTilingScheme ? (byte)1 : (byte)0;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyZoomLevelsType))]
         static byte BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_specifyZoomLevels(nint thiz)
         {
-            var native__ret = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyZoomLevels;
-            return native__ret ? (byte)1 : (byte)0;
+            var specifyZoomLevels = ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).specifyZoomLevels;
+            return specifyZoomLevels ? (byte)1 : (byte)0;
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_styleType))]
