@@ -115,7 +115,7 @@ namespace Reinterop {
         static IntPtr BelsadexForUnity_BelsadexMetadata_Property_get_NativeImplementation(IntPtr thiz)
         {
             // Nothing here keeps the SafeHandle alive after this method returns.
-            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((global::BelsadexForUnity.BelsadexMetadata)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
         [MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexMetadata_Property_get_transformType))]
         static IntPtr BelsadexForUnity_BelsadexMetadata_Property_get_transform(IntPtr thiz)

@@ -282,7 +282,7 @@ private static nint BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_N
 // SafeHandle, so the native side must not hold this pointer past the lifetime of the overlay that
 // owns NativeImplementation. Returning it does not create an object handle, so nothing here needs
 // to be freed later.
-return ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+return ((BelsadexForUnity.BelsadexPolygonRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
 }
 [AOT.MonoPInvokeCallbackAttribute(typeof(ReinteropInitializer.BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_polygonsType))]
 private static nint BelsadexForUnity_BelsadexPolygonRasterOverlay_Property_get_polygons(nint thiz) {

@@ -449,7 +449,7 @@ namespace Reinterop
 			// with no new object handle created. The pointer is only meaningful while the managed
 			// SafeHandle is alive and not disposed, because nothing here adds a reference or keeps
 			// the wrapper reachable.
-			return ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+			return ((BelsadexForUnity.BelsadexPropertyTableProperty)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
 		}
 
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyTableProperty_Property_get_noDataType))]

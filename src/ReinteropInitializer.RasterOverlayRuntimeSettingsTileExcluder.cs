@@ -334,7 +334,7 @@ namespace Reinterop
             // DangerousGetHandle does not add a reference to the SafeHandle. The pointer is only
             // valid while the curve and its NativeImplementation are alive and not disposed. Once
             // the managed curve is collected or released, the pointer must no longer be used.
-            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexSimplePlanarEllipsoidCurve)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((global::BelsadexForUnity.BelsadexSimplePlanarEllipsoidCurve)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
         /// <summary>
         /// Both the excluder and the tileset arrive as handles, and the tileset must resolve to a

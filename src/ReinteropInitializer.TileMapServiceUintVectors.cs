@@ -255,7 +255,7 @@ namespace Reinterop
             // DangerousGetHandle returns the raw pointer without adding a reference to the
             // SafeHandle. The pointer stays valid only while the overlay's NativeImplementation is
             // alive and not disposed. Native code must not keep it past that point or release it.
-            return ((System.Runtime.InteropServices.SafeHandle)((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((BelsadexForUnity.BelsadexTileMapServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

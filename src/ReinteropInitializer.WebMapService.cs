@@ -210,7 +210,7 @@ namespace Reinterop
             // DangerousGetHandle returns the raw native pointer without adding a reference. The
             // pointer stays valid only while the overlay's SafeHandle is neither disposed nor
             // finalized.
-            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexWebMapServiceRasterOverlay)global::Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((global::BelsadexForUnity.BelsadexWebMapServiceRasterOverlay)global::Reinterop.ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
         // Native function pointers to C# delegates for BelsadexForUnity_BelsadexWebMapServiceRasterOverlay_Property_get_showCreditsOnScreen
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapServiceRasterOverlay_Property_get_showCreditsOnScreenType))]

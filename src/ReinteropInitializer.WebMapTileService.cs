@@ -69,7 +69,7 @@ namespace Reinterop
             // added, so it stays valid only while the overlay's native implementation object is
             // alive and not disposed. Native code must not release it or keep it beyond that
             // lifetime.
-            return ((global::System.Runtime.InteropServices.SafeHandle)((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation).DangerousGetHandle();
+            return ((global::BelsadexForUnity.BelsadexWebMapTileServiceRasterOverlay)ObjectHandleUtility.GetObjectFromHandle(thiz)).NativeImplementation.DangerousGetHandle();
         }
 
         [AOT.MonoPInvokeCallback(typeof(BelsadexForUnity_BelsadexWebMapTileServiceRasterOverlay_Property_get_projectionType))]
