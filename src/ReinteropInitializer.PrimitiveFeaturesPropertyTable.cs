@@ -290,8 +290,8 @@ namespace Reinterop
 
 		/// <summary>
 		/// The value arrives by pointer, not by value, and is dereferenced immediately, so the
-		/// native caller must keep that storage valid for the duration of the call. The cast does
-		/// not change the type; the value is copied as is.
+		/// native caller must keep that storage valid for the duration of the call. The value is
+		/// copied as is.
 		/// </summary>
 		[AOT.MonoPInvokeCallbackAttribute(typeof(BelsadexForUnity_BelsadexPropertyArray_Property_set_elementValueTypeType))]
 		private static unsafe void BelsadexForUnity_BelsadexPropertyArray_Property_set_elementValueType(System.IntPtr thiz, BelsadexForUnity.BelsadexMetadataValueType* value)

@@ -576,7 +576,7 @@ namespace Reinterop
         }
 
         /// <summary>
-        /// For BelsadexUintVec4, only the uint constructor is exposed in this part of the class.
+        /// For BelsadexUintVec4, only the uint constructor is exposed in this file.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private unsafe delegate void BelsadexForUnity_BelsadexUintVec4_Construct_cx5C8OyRaFgckdYoG5u6cwType(uint x, uint y, uint z, uint w, BelsadexForUnity.BelsadexUintVec4* pReturnValue);
